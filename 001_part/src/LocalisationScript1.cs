@@ -114,6 +114,25 @@ public class LocalisationScript1 : MonoBehaviour
 	readonly byte TURKISH;
 	readonly byte HINDI;
 	
+	/// <summary>
+	/// The same codes as a type, for warmup_timer's comparisons with the stored
+	/// "localisationvalue" (cast to int). Malaya is MALAYSIAN. Dutch, Greek, Finnish and Danish are
+	/// languages the game does not offer, so they sit above 15 and match no stored code.
+	/// </summary>
+	public enum englishp
+	{
+		Malaya = 3,
+		Arab = 4,
+		French = 6,
+		Thai = 10,
+		Korean = 12,
+		Hindi = 15,
+		Dutch = 16,
+		Greek = 17,
+		Finnish = 18,
+		Danish = 19
+	}
+	
 	public Texture welldonehindi;
 	public Texture levefailhindi;
 	public Texture summaryhindi;
