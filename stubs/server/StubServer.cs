@@ -1,3 +1,16 @@
+// The game's servers, on this machine: one small HTTP program on 127.0.0.1 (with the setting
+// GAME_SERVER holding its address, the WWW stand-in sends every request here, path and query kept).
+// - A stand-in for the ad, store and share services (plain, nothing canned beyond the settings
+//   file): master_unique.php (a key from the settings file's content), master_detail_sdk.php (the
+//   settings file, settings.xml beside the program unless --settings / GAME_SERVER_SETTINGS name
+//   another; every feature off), appregistration.php, the SOAP ad calls of unity_android.php
+//   answered with no ad, the store's featurespur.php (restore: nothing bought; purchase report:
+//   "1"), the shop's featuredetail.php (full-game price only) and shareconfrm.php (no share).
+// - A working replacement for the feedback server: WriteFeedBack.php keeps each feedback as one
+//   JSON line in feedback.jsonl in the data folder; TestPwd.php checks the password held in the
+//   environment variable GAME_SERVER_TEST_PASSWORD.
+// Replies are exact text with no trailing newline (the game compares them with ==).
+// Start: GameServer PORT [--settings FILE] [--data DIR]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -6,24 +19,14 @@ using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web;
 using System.Collections.Specialized;
 
 /// <summary>
-/// The game's servers on this machine, one small HTTP program on 127.0.0.1 (the WWW stand-in
-/// sends every request here when the setting GAME_SERVER holds this address).
-/// - Stand-in for the ad, store and share services: the ad server's settings (master_unique.php,
-///   master_detail_sdk.php from the settings file, every feature off unless the file says
-///   otherwise), app registration, the SOAP ad calls answered with no ad, the store's restore
-///   (nothing bought) and purchase report, the shop catalogue (full-game price only) and the
-///   share confirmation (none). Nothing is canned beyond the settings file.
-/// - Working replacement for the feedback server: WriteFeedBack.php keeps each feedback as one
-///   JSON line in feedback.jsonl in the data folder; TestPwd.php checks the password held in the
-///   environment variable GAME_SERVER_TEST_PASSWORD.
-/// Replies are exact text with no trailing newline (the game compares them with ==).
-/// Start: GameServer PORT [--settings FILE] [--data DIR]; the settings file may also be named by
-/// the environment variable GAME_SERVER_SETTINGS.
+/// One program for all of the game's servers; tests start it in-process with Start, a user runs
+/// Main. See the top of this file.
 /// </summary>
 public sealed class StubServer : IDisposable
 {
@@ -32,7 +35,6 @@ public sealed class StubServer : IDisposable
 	const string FullGamePrice = "0.99";
 
 	HttpListener listener;
-	Thread loop;
 	readonly object feedbackLock = new object ();
 
 	public string Url { get; private set; }
@@ -72,8 +74,7 @@ public sealed class StubServer : IDisposable
 			server.Url = "http://127.0.0.1:" + p;
 			break;
 		}
-		server.loop = new Thread (server.Serve) { IsBackground = true, Name = "StubServer" };
-		server.loop.Start ();
+		new Thread (server.Serve) { IsBackground = true, Name = "StubServer" }.Start ();
 		return server;
 	}
 
@@ -131,7 +132,7 @@ public sealed class StubServer : IDisposable
 				reply = SettingsKey ();
 				break;
 			case "/V5/masterdetail/master_detail_sdk.php":
-				reply = File.ReadAllText (SettingsFile).Trim ();
+				reply = SettingsXml ();
 				type = "text/xml";
 				break;
 			case "/V5/masterdetail/appregistration.php":
@@ -188,6 +189,14 @@ public sealed class StubServer : IDisposable
 			response.Close ();
 		} catch (Exception) {
 		}
+	}
+
+	/// <summary>The settings file's &lt;root&gt;...&lt;/root&gt; (no leading comment), on one line.</summary>
+	string SettingsXml ()
+	{
+		string xml = File.ReadAllText (SettingsFile);
+		int start = xml.IndexOf ("<root");
+		return Regex.Replace (start < 0 ? xml : xml.Substring (start), ">\\s+<", "><").Trim ();
 	}
 
 	/// <summary>A key from the settings file's content: it changes whenever the file does.</summary>
