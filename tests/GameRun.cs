@@ -33,7 +33,13 @@ public sealed class GameRun : IDisposable
 		{
 			foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
 				if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
-			t.TypeInitializer?.Invoke(null, null);
+			if (t.TypeInitializer == null) continue;
+			// TypeInitializer.Invoke does nothing once the initializer has run (.NET 10), so it is called through IL.
+			System.Reflection.Emit.DynamicMethod init = new System.Reflection.Emit.DynamicMethod("cctor", null, Type.EmptyTypes, t.Module, true);
+			System.Reflection.Emit.ILGenerator il = init.GetILGenerator();
+			il.Emit(System.Reflection.Emit.OpCodes.Call, t.TypeInitializer);
+			il.Emit(System.Reflection.Emit.OpCodes.Ret);
+			((Action)init.CreateDelegate(typeof(Action)))();
 		}
 	}
 
@@ -54,6 +60,26 @@ public sealed class GameRun : IDisposable
 	{
 		GuiCall call = Gui.First(c => c.text == text && (kind == null || c.kind == kind));
 		Do(FormattableString.Invariant($"tap {call.rect.x + call.rect.width / 2} {call.rect.y + call.rect.height / 2}"));
+	}
+
+	/// <summary>A "drag" command through a level's dots in hintPath order (dot centres, as pointA1/pointB1 hold
+	/// them: rect11 corner + vertexWidth/vertexHeight); with segments, the finger lifts after that many.</summary>
+	public static string HintDrag(LevelGenerator level, int segments = int.MaxValue)
+	{
+		int[] h = level.hintPath;
+		foreach (Vector2 first in new[] { level.pointA1[h[0]], level.pointB1[h[0]] })
+		{
+			List<Vector2> dots = new List<Vector2> { first };
+			foreach (int p in h)
+			{
+				Vector2 at = dots[dots.Count - 1];
+				if (at != level.pointA1[p] && at != level.pointB1[p]) break;
+				dots.Add(at == level.pointA1[p] ? level.pointB1[p] : level.pointA1[p]);
+			}
+			if (dots.Count > h.Length)
+				return "drag " + string.Join(" ", dots.Take(Math.Min(segments, h.Length) + 1).Select(d => FormattableString.Invariant($"{d.x} {d.y}")));
+		}
+		throw new ArgumentException("hintPath is not one stroke");
 	}
 
 	public void Dispose()
