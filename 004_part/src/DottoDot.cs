@@ -1474,7 +1474,7 @@ public class DottoDot: MonoBehaviour
 		// Language code 15 shows the "Level" caption as an image, not as text.
 		if(PlayerPrefs.GetInt("localisationvalue")==15)
 		{
-			if(MainScene.level1<100)
+			if(MainScene.level3<100)
 			{
 				
 			   GUI.DrawTexture(new Rect(Screen.width*0.26f,Screen.height*0.075f, Screen.width*local.lhindi.width/480f,Screen.height*local.lhindi.height/800f),local.lhindi);
@@ -1483,7 +1483,7 @@ public class DottoDot: MonoBehaviour
 			
 			}
 			
-			else if(MainScene.level1==100)
+			else if(MainScene.level3==100)
 			{
 				
 				

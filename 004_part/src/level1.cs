@@ -1422,12 +1422,12 @@ public class level1:MonoBehaviour
 				{
 					if(!ishint)
 					{
-						ishint=true; 
+						ishint=true; isinfo=true;
 						return;
 					}
 					else
 					if(ishint)
-					{ishint=false; return;}
+					{ishint=false; isinfo=false; return;}
 				
 				}
 				else
@@ -1830,7 +1830,7 @@ public class level1:MonoBehaviour
 						audio.PlayOneShot(click);
 						if(!isinfo) { isinfo=true; return;}
 						else
-						if(isinfo) {isinfo=false; return;}
+						if(isinfo) {isinfo=false; ishint=false; return;}
 						
 					}
 			}

@@ -1538,11 +1538,11 @@ public class warmup_timer:MonoBehaviour
       custom3.label.font = myfont2;
     GUI.DrawTexture(new Rect(Screen.width * 0.188f, Screen.height * 0.04f, Screen.width * level_bg.width / 480f, Screen.height * level_bg.height / 800f), level_bg);
      if(PlayerPrefs.GetInt("localisationvalue") == (int)(LocalisationScript1.englishp.Hindi)){
-            if(MainScene.level1<100){
+            if(MainScene.level2<100){
      GUI.DrawTexture(new Rect(Screen.width * 0.26f, Screen.height * 0.075f, Screen.width * local.lhindi.width / 480f, Screen.height * local.lhindi.height / 800f), local.lhindi);             
     GUI.Label(new Rect(Screen.width * 0.186f, Screen.height * 0.045f, Screen.width * 150f / 480f, Screen.height * 75f / 800f), "" + MainScene.level2.ToString());
             }
-           else if(MainScene.level1==100){
+           else if(MainScene.level2==100){
     
      GUI.DrawTexture(new Rect(Screen.width * 0.26f, Screen.height * 0.075f, Screen.width * local.lhindi.width / 480f, Screen.height * local.lhindi.height / 800f), local.lhindi);     
     custom3.label.font = myfont3;

@@ -1,0 +1,127 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using UnityEngine;
+using Xunit;
+
+/// <summary>The game's servers (stubs/server) started in-process on a free port, GAME_SERVER pointed at them;
+/// settings: element values that replace those of the shipped settings.xml.</summary>
+sealed class LocalServer : IDisposable
+{
+	public readonly StubServer Server;
+	public readonly StringWriter Log = new StringWriter();
+	readonly string dir = Path.Combine(Path.GetTempPath(), "server-test-" + Guid.NewGuid().ToString("N"));
+
+	public LocalServer(params (string tag, string value)[] settings)
+	{
+		Directory.CreateDirectory(dir);
+		string xml = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "settings.xml"));
+		foreach (var s in settings) xml = Regex.Replace(xml, $"<{s.tag}>[^<]*<", $"<{s.tag}>{s.value}<");
+		File.WriteAllText(Path.Combine(dir, "settings.xml"), xml);
+		Server = StubServer.Start(0, Path.Combine(dir, "settings.xml"), dir);
+		Server.Log = TextWriter.Synchronized(Log);
+		Environment.SetEnvironmentVariable("GAME_SERVER", Server.Url);
+	}
+
+	/// <summary>Taps the first control of this kind in the last frame and types the text into it.</summary>
+	public static void Enter(GameRun g, string kind, string text)
+	{
+		Rect r = g.Gui.First(c => c.kind == kind).rect;
+		g.Do(FormattableString.Invariant($"tap {r.x + r.width / 2} {r.y + r.height / 2}"), "type " + text);
+	}
+
+	/// <summary>Main menu, About, Feedback: a fresh feedback form.</summary>
+	public static void OpenFeedback(GameRun g)
+	{
+		if (g.Scene == "MainScene") g.Tap("[custom7]");
+		g.Tap("Feedback");
+		Assert.Equal("feedback", g.Scene);
+	}
+
+	public void Dispose()
+	{
+		Environment.SetEnvironmentVariable("GAME_SERVER", null);
+		Server.Dispose();
+		try { Directory.Delete(dir, true); } catch (IOException) { }
+	}
+}
+
+/// <summary>Issue 9: the jobs that talk to the local servers.</summary>
+public class ServerJobsTests
+{
+	[Fact]
+	public void FeedbackIsStoredOnlyWithValidEmailAndMessage()
+	{
+		using (LocalServer s = new LocalServer())
+		using (GameRun g = new GameRun(("localisationvalue", 0), ("loadlevel5", 2)))
+		{
+			Assert.False(g.Shows("New Version Found"));
+			LocalServer.OpenFeedback(g);
+			LocalServer.Enter(g, "TextField", "test@example");
+			g.Tap("Submit");
+			Assert.True(g.Shows("please enter a valid email id."));
+			g.Tap("OK");
+			LocalServer.Enter(g, "TextField", ".com");
+			g.Tap("Submit");
+			Assert.True(g.Shows("Please write your feedback."));
+			Assert.False(File.Exists(s.Server.FeedbackFile));
+			g.Tap("OK");
+			LocalServer.Enter(g, "TextArea", "Nice game");
+			g.Tap("Submit");
+			Assert.True(g.Shows("Your Feedback has been Received"));
+			string record = File.ReadAllLines(s.Server.FeedbackFile).Single();
+			Assert.Contains("\"email\":\"test@example.com\"", record);
+			Assert.Contains("\"Desc\":\"Nice game\"", record);
+			g.Tap("OK");
+			Assert.Equal("about_com", g.Scene);
+			Assert.Empty(Engine.Errors);
+		}
+	}
+
+	[Fact]
+	public void ServerSettingsTurnOnUpdatePromptAndReviewPromptAfterAWin()
+	{
+		using (new LocalServer(("reviewenable", "1"), ("reviewprompt", "1"), ("reviewurl", "http://review.example/app"),
+			("versionforceupdatetype", "1"), ("versiontimercheck", "0"), ("versionupdate", "1.30")))
+		using (GameRun g = new GameRun(("localisationvalue", 0), ("loadlevel5", 2)))
+		{
+			Assert.True(g.Shows("New Version Found"));
+			g.Tap("[custom22]");
+			Assert.False(g.Shows("New Version Found"));
+			MainScene.level1 = 2;
+			Application.LoadLevel("level1");
+			g.Do("wait 0.1");
+			g.Tap("Tap To Play");
+			level2 level = new level2();
+			level.getLevelTwoData();
+			g.Do(GameRun.HintDrag(level), "wait 1");
+			Assert.True(g.Shows("Well Done !") && g.Shows("Post Review"));
+			Assert.Empty(Engine.OpenedUrls);
+			g.Tap("Post Review");
+			Assert.Equal(new[] { "http://review.example/app" }, Engine.OpenedUrls);
+			Assert.Empty(Engine.Errors);
+		}
+	}
+
+	[Fact]
+	public void ShopShowsPricesAndRestoreBringsBackNothing()
+	{
+		using (LocalServer s = new LocalServer())
+		using (GameRun g = new GameRun(("localisationvalue", 0), ("loadlevel5", 2)))
+		{
+			g.Tap("[custom7]");
+			g.Tap("Buy/Unlock Features");
+			Assert.Equal("InApp", g.Scene);
+			Assert.Equal(2, g.Gui.Count(c => c.text == "$0.99"));
+			g.Tap("[]");
+			Assert.True(g.Shows("$ 0.99"));
+			g.Tap("[custom10]");
+			g.Do("wait 0.5");
+			Assert.Contains("POST /mapsserv/inapp/featurespur.php", s.Log.ToString());
+			Assert.True(g.Shows("$ 0.99") && g.Shows("Buy") && !g.Shows("Connection Error"));
+			Assert.DoesNotMatch(@"productId\d", g.Do("prefs"));
+			Assert.Empty(Engine.Errors);
+		}
+	}
+}
