@@ -2,86 +2,13 @@ using UnityEngine;
 
 /// <summary>
 /// Debug screen opened by the feedback code "*#25#*": it shows JalvonixEngineData's server links,
-/// each name with its link on the row below. Like MasterLinkData it starts disabled on the feedback
-/// object and takes turns with FeedbackScript; the back key hands the object back to FeedbackScript.
+/// each name with its link on the row below (see DebugView).
 /// </summary>
-public class AllEngineLink : MonoBehaviour
+public class AllEngineLink : DebugView
 {
-	private GUIStyle bgStyle;
-	private Texture2D bgTexture;
-	public Font lblfont;
-	public Font lblfont1;
-	private GUISkin lblskin;
-	
-	/// <summary>
-	/// Builds the black full-screen background and loads the label skin, as MasterLinkData does.
-	/// </summary>
-	void Start()
-	{
-		bgStyle = new GUIStyle();
-		bgTexture = new Texture2D(400, 400);
-		for (int i = 2; i < bgTexture.height - 2; i++)
-		{
-			for (int j = 2; j < bgTexture.width - 2; j++)
-			{
-				bgTexture.SetPixel(j, i, Color.black);
-			}
-		}
-		bgTexture.Apply();
-		bgStyle.normal.background = bgTexture;
-		lblskin = Resources.Load("Engine/customskin") as GUISkin;
-		
-		checkresolution();
-	}
-	
 	void OnGUI()
 	{
-		if(Input.GetKeyDown(KeyCode.Escape))
-		{
-			FeedbackScript bg = GetComponent<FeedbackScript>();
-			bg.enabled = true;
-			AllEngineLink show = GetComponent<AllEngineLink>();
-			show.enabled = false;
-		}
-		
-		GUI.Box(new Rect(0f, 0f, Screen.width, Screen.height), "", bgStyle);
-		GUI.skin = lblskin;
-		lblskin.customStyles[27].font = lblfont;
-		lblskin.customStyles[28].font = lblfont1;
-		
-		GUI.color = Color.yellow;
-		GUI.Label(new Rect(Screen.width * 20f / 480f, Screen.height * 20f / 800f, Screen.width * 440f / 480f, Screen.height * 50f / 800f), "Engine Links", lblskin.customStyles[27]);
-		
-		// Read on every pass, so a change made by InitializeLink shows at once.
-		string[] names = { "url", "MASTER_UNIQUE_LINK", "MASTER_LINK", "BROADCAST_LINK", "APPREGISTRATION_LINK", "TILEADS_LINK", "INAPP_LINK", "RESTORE_LINK" };
-		string[] links = { JalvonixEngineData.url, JalvonixEngineData.MASTER_UNIQUE_LINK, JalvonixEngineData.MASTER_LINK, JalvonixEngineData.BROADCAST_LINK, JalvonixEngineData.APPREGISTRATION_LINK, JalvonixEngineData.TILEADS_LINK, JalvonixEngineData.INAPP_LINK, JalvonixEngineData.RESTORE_LINK };
-		
-		// A name in green and its link in white below it, 80 reference units a pair from y 80.
-		for (int i = 0; i < names.Length; i++)
-		{
-			GUI.color = Color.green;
-			GUI.Label(new Rect(Screen.width * 20f / 480f, Screen.height * (80f + i * 80f) / 800f, Screen.width * 440f / 480f, Screen.height * 35f / 800f), names[i], lblskin.customStyles[28]);
-			GUI.color = Color.white;
-			GUI.Label(new Rect(Screen.width * 20f / 480f, Screen.height * (115f + i * 80f) / 800f, Screen.width * 440f / 480f, Screen.height * 45f / 800f), links[i], lblskin.customStyles[28]);
-		}
-	}
-	
-	/// <summary>
-	/// Font sizes for the header style (27) and the row style (28), in MasterLinkData's width bands.
-	/// </summary>
-	private void checkresolution()
-	{
-		int size = 45, size1 = 40;
-		if (Screen.width < 400) { size = 18; size1 = 13; }
-		else if (Screen.width < 500) { size = 20; size1 = 15; }
-		else if (Screen.width < 700) { size = 24; size1 = 18; }
-		else if (Screen.width < 1080) { size = 28; size1 = 24; }
-		
-		lblfont = Resources.Load("Engine/Arial 1") as Font;
-		lblfont1 = Resources.Load("Engine/Arial 1") as Font;
-		lblskin.customStyles[27].fontSize = size;
-		lblskin.customStyles[27].fontStyle = FontStyle.Normal;
-		lblskin.customStyles[28].fontSize = size1;
-		lblskin.customStyles[28].fontStyle = FontStyle.Normal;
+		drawframe("Engine Links", 20f, 440f);
+		drawlinks(80f, 80f, 45f);
 	}
 }
