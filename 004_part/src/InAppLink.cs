@@ -1079,7 +1079,7 @@ public class InAppLink : MonoBehaviour,InAppStatus {
 		}
 		PlayerPrefs.SetString ("productId0", "RemoveAds");
 		postInAppData(JalvonixEngineData.RESTORE_LINK,"send",JalvonixEngineData.IMEI,JalvonixEngineData.Offset,sendproductID,orderID);
-		PlayerPrefs.DeleteKey("orderId");
+		PlayerPrefs.DeleteKey("orderID");
 	}
 }
 
@@ -1227,7 +1227,7 @@ public class InAppLink : MonoBehaviour,InAppStatus {
 			1,1,1,1,1,	1,1,1,1,1,
 			1,1,1,1,1,	1,1,1,1,1,
 			1,1,1,1,1,	1,1,1,1,1,	
-			
+			1,1,1,1,1,	1,1,1,1
 		};
 		
 		PlayerPrefsX.SetIntArray("LEVEL3",unlockarray5);

@@ -1647,14 +1647,14 @@ public class deadlydots : MonoBehaviour {
 		{
 			
 			
-			if(MainScene.level1 < 100)
+			if(MainScene.level4 < 100)
 			{
 				
 				GUI.DrawTexture(new Rect(Screen.width*0.26f, Screen.height*0.075f, Screen.width*local.lhindi.width/480f, Screen.height*local.lhindi.height/800f), local.lhindi);
 				GUI.Label (new Rect(Screen.width*0.186f, Screen.height*0.045f, Screen.width*150/480f, Screen.height*75/800f), "" + MainScene.level4);
 			}
 			
-			else if(MainScene.level1 == 100)
+			else if(MainScene.level4 == 100)
 			{
 				GUI.DrawTexture(new Rect(Screen.width*0.26f, Screen.height*0.075f, Screen.width*local.lhindi.width/480f, Screen.height*local.lhindi.height/800f), local.lhindi);
 				

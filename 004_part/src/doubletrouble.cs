@@ -1186,12 +1186,12 @@ void OnGUI()
 	// for level 100, presumably for the three-digit number.
 	if(PlayerPrefs.GetInt("localisationvalue")==(byte)LanguageType.HINDI)
 	{
-	if(MainScene.level1<100)
+	if(MainScene.level5<100)
 	{
 		GUI.DrawTexture(new Rect(Screen.width*0.26f,Screen.height*0.035f,Screen.width*local.levelhindi.width/480.0f,Screen.height*local.levelhindi.height/800.0f),local.levelhindi);
 		GUI.Label(new Rect(Screen.width*0.4f,Screen.height*0.018f,Screen.width*150/480.0f,Screen.height*75/800.0f),""+MainScene.level5.ToString());
 	}
-	if(MainScene.level1==100)
+	if(MainScene.level5==100)
 	{
 		GUI.DrawTexture(new Rect(Screen.width*0.26f,Screen.height*0.035f,Screen.width*local.lhindi.width/480.0f,Screen.height*local.lhindi.height/800.0f),local.lhindi);
 		custom3.label.font=myfont3;
@@ -1227,12 +1227,12 @@ void OnGUI()
 			{
 			if(ishint==false)
 			{
-				ishint=true;
+				ishint=isinfo=true;
 				return;
 			}
 			else if(ishint==true)
 			{
-				ishint=false;
+				ishint=isinfo=false;
 				return;
 			}
 			}
@@ -1684,7 +1684,7 @@ void OnGUI()
 			}
 			else if(isinfo==true)
 			{
-				isinfo=false;
+				isinfo=ishint=false;
 				return;
 			}
 		}

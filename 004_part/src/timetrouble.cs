@@ -1207,10 +1207,10 @@ public class timetrouble : MonoBehaviour {
 		// Language 15 shows the level caption as an image.
 		if (PlayerPrefs.GetInt ("localisationvalue") == 15) {
 			
-				if (MainScene.level1 < 100) {
+				if (MainScene.level6 < 100) {
 					GUI.DrawTexture (new Rect (Screen.width * 0.26f, Screen.height * 0.06f, Screen.width * local.lhindi.width / 480f, Screen.height * local.lhindi.height / 800f), local.lhindi);
 					GUI.Label (new Rect (Screen.width * 0.186f, Screen.height * 0.045f, Screen.width * 150f / 480f, Screen.height * 75f / 800f), "" + MainScene.level6.ToString ());
-				} else if (MainScene.level1 == 100) {
+				} else if (MainScene.level6 == 100) {
 					GUI.DrawTexture (new Rect (Screen.width * 0.26f, Screen.height * 0.06f, Screen.width * local.lhindi.width / 480f, Screen.height * local.lhindi.height / 800f), local.lhindi);
 					custom3.label.font = myfont3;
 					GUI.Label (new Rect (Screen.width * 0.186f, Screen.height * 0.045f, Screen.width * 150f / 480f, Screen.height * 75f / 800f), "" + MainScene.level6.ToString ());
