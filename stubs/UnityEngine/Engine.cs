@@ -230,7 +230,7 @@ namespace UnityEngine
 
 		internal static void StopCoroutines(MonoBehaviour owner, string name)
 		{
-			foreach (Coroutine co in coroutines.Where(c => c.owner == owner && (name == null || c.methodName == name))) co.done = true;
+			foreach (Coroutine co in coroutines.Where(c => c.owner == owner && c.methodName == name)) co.done = true;
 		}
 
 		static bool Ready(Coroutine co)
@@ -278,8 +278,6 @@ namespace UnityEngine
 	{
 		public static float time { get; private set; }
 		public static float deltaTime { get { return 1f / 30f; } }
-		public static float realtimeSinceStartup { get { return time; } }
-		public static float timeScale = 1;
 		public static int frameCount { get; private set; }
 		internal static void Reset() { time = 0; frameCount = 0; }
 		internal static void Advance() { frameCount++; time = frameCount * deltaTime; }
@@ -292,7 +290,6 @@ namespace UnityEngine
 		public static int width { get { return 480; } }
 		public static int height { get { return 800; } }
 		public static ScreenOrientation orientation = ScreenOrientation.Portrait;
-		public static int sleepTimeout;
 	}
 
 	public enum SystemLanguage { English }
@@ -333,8 +330,6 @@ namespace UnityEngine
 	public static class Debug
 	{
 		public static void Log(object message) { Engine.Log(message == null ? "Null" : message.ToString()); }
-		public static void LogError(object message) { Log(message); }
-		public static void LogWarning(object message) { Log(message); }
 	}
 
 	public static class Resources

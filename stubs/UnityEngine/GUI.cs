@@ -8,10 +8,7 @@ namespace UnityEngine
 {
 	public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
 	public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
-	public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
-	public enum ImagePosition { ImageLeft, ImageAbove, ImageOnly, TextOnly }
-	public enum TextClipping { Overflow, Clip }
-	public enum FocusType { Native, Keyboard, Passive }
+		public enum FocusType { Native, Keyboard, Passive }
 	public enum EventType
 	{
 		MouseDown = 0, MouseUp = 1, MouseMove = 2, MouseDrag = 3, KeyDown = 4, KeyUp = 5, Repaint = 7, Layout = 8, Used = 12,
@@ -51,26 +48,18 @@ namespace UnityEngine
 		public int fontSize;
 		public FontStyle fontStyle;
 		public TextAnchor alignment;
-		public bool wordWrap, richText, stretchWidth, stretchHeight;
-		public float fixedWidth, fixedHeight;
-		public TextClipping clipping;
-		public ImagePosition imagePosition;
-		public Vector2 contentOffset;
-		public GUIStyleState normal = new GUIStyleState(), hover = new GUIStyleState(), active = new GUIStyleState(), focused = new GUIStyleState();
-		public GUIStyleState onNormal = new GUIStyleState(), onHover = new GUIStyleState(), onActive = new GUIStyleState(), onFocused = new GUIStyleState();
-		public RectOffset padding = new RectOffset(), margin = new RectOffset(), border = new RectOffset(), overflow = new RectOffset();
+		public bool wordWrap;
+		public GUIStyleState normal = new GUIStyleState();
+		public RectOffset padding = new RectOffset();
 
 		public GUIStyle() { }
 		public GUIStyle(GUIStyle other)
 		{
 			if (other == null) return;
 			name = other.name; font = other.font; fontSize = other.fontSize; fontStyle = other.fontStyle; alignment = other.alignment;
-			wordWrap = other.wordWrap; richText = other.richText; clipping = other.clipping; imagePosition = other.imagePosition;
-			normal = Copy(other.normal); hover = Copy(other.hover); active = Copy(other.active); focused = Copy(other.focused);
-			padding = other.padding; margin = other.margin; border = other.border;
+			wordWrap = other.wordWrap; padding = other.padding;
+			normal = new GUIStyleState { background = other.normal.background, textColor = other.normal.textColor };
 		}
-		static GUIStyleState Copy(GUIStyleState s) { return new GUIStyleState { background = s.background, textColor = s.textColor }; }
-		public static GUIStyle none { get { return new GUIStyle { name = "none" }; } }
 		public float lineHeight { get { return (fontSize > 0 ? fontSize : 13) * 1.3f; } }
 		public static implicit operator GUIStyle(string styleName) { return GUI.skin.GetStyle(styleName); }
 	}
@@ -78,14 +67,11 @@ namespace UnityEngine
 	public class GUISkin : Object
 	{
 		public Font font;
-		public GUIStyle box = new GUIStyle { name = "box" }, button = new GUIStyle { name = "button" }, toggle = new GUIStyle { name = "toggle" };
-		public GUIStyle label = new GUIStyle { name = "label" }, textField = new GUIStyle { name = "textfield" }, textArea = new GUIStyle { name = "textarea" };
-		public GUIStyle window = new GUIStyle { name = "window" }, horizontalScrollbar = new GUIStyle(), verticalScrollbar = new GUIStyle();
-		public GUIStyle horizontalScrollbarThumb = new GUIStyle(), verticalScrollbarThumb = new GUIStyle(), scrollView = new GUIStyle();
+		public GUIStyle box = new GUIStyle { name = "box" }, button = new GUIStyle { name = "button" }, label = new GUIStyle { name = "label" };
 		public GUIStyle[] customStyles = Enumerable.Range(0, 64).Select(i => new GUIStyle { name = "custom" + i }).ToArray();
 		public GUIStyle GetStyle(string styleName)
 		{
-			GUIStyle[] all = { box, button, toggle, label, textField, textArea, window };
+			GUIStyle[] all = { box, button, label };
 			return all.Concat(customStyles).FirstOrDefault(s => string.Equals(s.name, styleName, StringComparison.OrdinalIgnoreCase)) ?? new GUIStyle { name = styleName };
 		}
 	}
@@ -94,13 +80,11 @@ namespace UnityEngine
 	{
 		public string text = "";
 		public Texture image;
-		public string tooltip = "";
 		public GUIContent() { }
 		public GUIContent(string text) { this.text = text; }
 		public GUIContent(Texture image) { this.image = image; }
 		public GUIContent(string text, Texture image) { this.text = text; this.image = image; }
-		public GUIContent(GUIContent src) { text = src.text; image = src.image; tooltip = src.tooltip; }
-		public static GUIContent none { get { return new GUIContent(); } }
+		public GUIContent(GUIContent src) { text = src.text; image = src.image; }
 		internal string Describe() { return image != null && string.IsNullOrEmpty(text) ? image.name : text; }
 	}
 
@@ -110,10 +94,7 @@ namespace UnityEngine
 		public static Event current { get { return GUI.currentEvent; } }
 		public EventType type { get { return type_; } set { type_ = value; } }
 		public Vector2 mousePosition { get { return Input.position - GUI.Offset; } }
-		public KeyCode keyCode { get; internal set; }
-		public int button { get { return 0; } }
 		public EventType GetTypeForControl(int controlID) { return type_; }
-		public void Use() { type_ = EventType.Used; }
 		internal Event(EventType type) { type_ = type; }
 	}
 
@@ -122,9 +103,7 @@ namespace UnityEngine
 		static int nextId;
 		static int hot;
 		public static int hotControl { get { return hot; } set { hot = value; } }
-		public static int keyboardControl;
 		internal static void ResetIds() { nextId = 0; if (Input.upThisFrame) hot = 0; }
-		public static int GetControlID(FocusType focus) { return ++nextId; }
 		public static int GetControlID(int hint, FocusType focus) { return ++nextId; }
 		public static void RotateAroundPivot(float angle, Vector2 pivotPoint)
 		{
@@ -151,11 +130,9 @@ namespace UnityEngine
 		static bool clickUsed;
 
 		public static GUISkin skin { get { return skin_ ?? defaultSkin; } set { skin_ = value; } }
-		public static Color color = Color.white, backgroundColor = Color.white, contentColor = Color.white;
+		public static Color color = Color.white;
 		public static bool enabled = true;
-		public static bool changed;
 		public static Matrix4x4 matrix = Matrix4x4.identity;
-		public static int depth;
 
 		internal static void Reset()
 		{
@@ -173,12 +150,12 @@ namespace UnityEngine
 			GUIUtility.ResetIds();
 			EventType t = Input.downThisFrame ? EventType.MouseDown : Input.upThisFrame ? EventType.MouseUp
 				: Input.keyThisFrame ? EventType.KeyDown : EventType.Repaint;
-			currentEvent = new Event(t) { keyCode = Input.GetKeyDown(KeyCode.Escape) ? KeyCode.Escape : KeyCode.None };
+			currentEvent = new Event(t);
 		}
 
 		internal static void BeginBehaviour()
 		{
-			skin_ = null; color = backgroundColor = contentColor = Color.white; enabled = true; matrix = Matrix4x4.identity; depth = 0;
+			skin_ = null; color = Color.white; enabled = true; matrix = Matrix4x4.identity;
 			clips.Clear();
 			nextName = null;
 		}
@@ -236,32 +213,21 @@ namespace UnityEngine
 		public static void Label(Rect r, Texture image) { TakeName(); Record("Label", r, image?.name); }
 		public static void Label(Rect r, Texture image, GUIStyle style) { Label(r, image); }
 		public static void Label(Rect r, GUIContent content) { TakeName(); Record("Label", r, content?.Describe()); }
-		public static void Label(Rect r, GUIContent content, GUIStyle style) { Label(r, content); }
 		public static void Box(Rect r, string text) { TakeName(); Record("Box", r, text); }
 		public static void Box(Rect r, string text, GUIStyle style) { Box(r, text); }
 		public static void Box(Rect r, Texture image) { TakeName(); Record("Box", r, image?.name); }
-		public static void Box(Rect r, Texture image, GUIStyle style) { Box(r, image); }
-		public static void Box(Rect r, GUIContent content, GUIStyle style) { TakeName(); Record("Box", r, content?.Describe()); }
 		public static void DrawTexture(Rect r, Texture image) { Record("Texture", r, image?.name); }
-		public static void DrawTexture(Rect r, Texture image, ScaleMode mode) { DrawTexture(r, image); }
-		public static void DrawTexture(Rect r, Texture image, ScaleMode mode, bool alphaBlend) { DrawTexture(r, image); }
 
 		// ---- controls ----
 		public static bool Button(Rect r, string text) { TakeName(); return Clicked(Record("Button", r, text)); }
 		public static bool Button(Rect r, string text, GUIStyle style) { return Button(r, Caption(text, style)); }
 		public static bool Button(Rect r, Texture image) { TakeName(); return Clicked(Record("Button", r, image?.name)); }
-		public static bool Button(Rect r, Texture image, GUIStyle style) { return Button(r, image); }
-		public static bool Button(Rect r, GUIContent content) { TakeName(); return Clicked(Record("Button", r, content?.Describe())); }
 		public static bool Button(Rect r, GUIContent content, GUIStyle style) { return Button(r, Caption(content?.Describe(), style)); }
 
 		public static bool Toggle(Rect r, bool value, string text) { TakeName(); return Clicked(Record("Toggle", r, (value ? "[x] " : "[ ] ") + text)) ? !value : value; }
-		public static bool Toggle(Rect r, bool value, string text, GUIStyle style) { return Toggle(r, value, Caption(text, style)); }
 		public static bool Toggle(Rect r, bool value, Texture image) { return Toggle(r, value, image?.name); }
-		public static bool Toggle(Rect r, bool value, Texture image, GUIStyle style) { return Toggle(r, value, image?.name); }
-		public static bool Toggle(Rect r, bool value, GUIContent content, GUIStyle style) { return Toggle(r, value, content?.Describe()); }
 
 		public static int SelectionGrid(Rect r, int selected, string[] texts, int xCount) { return SelectionGrid(r, selected, texts.Select(t => new GUIContent(t)).ToArray(), xCount, null); }
-		public static int SelectionGrid(Rect r, int selected, string[] texts, int xCount, GUIStyle style) { return SelectionGrid(r, selected, texts, xCount); }
 		public static int SelectionGrid(Rect r, int selected, GUIContent[] contents, int xCount, GUIStyle style)
 		{
 			TakeName();
@@ -276,17 +242,8 @@ namespace UnityEngine
 			return result;
 		}
 
-		public static string TextField(Rect r, string text) { return Edit("TextField", r, text, -1, null); }
-		public static string TextField(Rect r, string text, int maxLength) { return Edit("TextField", r, text, maxLength, null); }
-		public static string TextField(Rect r, string text, GUIStyle style) { return Edit("TextField", r, text, -1, null); }
 		public static string TextField(Rect r, string text, int maxLength, GUIStyle style) { return Edit("TextField", r, text, maxLength, null); }
-		public static string TextArea(Rect r, string text) { return Edit("TextArea", r, text, -1, null); }
-		public static string TextArea(Rect r, string text, int maxLength) { return Edit("TextArea", r, text, maxLength, null); }
-		public static string TextArea(Rect r, string text, GUIStyle style) { return Edit("TextArea", r, text, -1, null); }
 		public static string TextArea(Rect r, string text, int maxLength, GUIStyle style) { return Edit("TextArea", r, text, maxLength, null); }
-		public static string PasswordField(Rect r, string password, char maskChar) { return Edit("PasswordField", r, password, -1, maskChar); }
-		public static string PasswordField(Rect r, string password, char maskChar, int maxLength) { return Edit("PasswordField", r, password, maxLength, maskChar); }
-		public static string PasswordField(Rect r, string password, char maskChar, GUIStyle style) { return Edit("PasswordField", r, password, -1, maskChar); }
 		public static string PasswordField(Rect r, string password, char maskChar, int maxLength, GUIStyle style) { return Edit("PasswordField", r, password, maxLength, maskChar); }
 
 		/// <summary>A text control: a tap gives it the keyboard focus, and typed text goes to the focused one.</summary>
@@ -308,7 +265,6 @@ namespace UnityEngine
 
 		public static void SetNextControlName(string name) { nextName = name; }
 		public static void FocusControl(string name) { focused = name; }
-		public static string GetNameOfFocusedControl() { return focused ?? ""; }
 
 		// ---- groups ----
 		static void Push(Rect r, Vector2 offset, bool window)
@@ -335,10 +291,6 @@ namespace UnityEngine
 			return scrollPosition;
 		}
 		public static void EndScrollView() { Pop(); }
-		public static void EndScrollView(bool handleScrollWheel) { Pop(); }
-
-		public static void BeginGroup(Rect position) { PushArea(position); }
-		public static void EndGroup() { Pop(); }
 
 		/// <summary>A window is drawn at once, on top of what was drawn before, and gets clicks first.</summary>
 		public static Rect Window(int id, Rect clientRect, WindowFunction func, string text, GUIStyle style)
@@ -349,11 +301,6 @@ namespace UnityEngine
 			finally { Pop(); }
 			return clientRect;
 		}
-		public static Rect Window(int id, Rect clientRect, WindowFunction func, string text) { return Window(id, clientRect, func, text, null); }
-		public static void DragWindow(Rect position) { }
-		public static void DragWindow() { }
-		public static void BringWindowToFront(int windowID) { }
-		public static void FocusWindow(int windowID) { }
 
 		// ---- GUILayout's areas ----
 		internal static float layoutY;

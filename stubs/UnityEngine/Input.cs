@@ -3,17 +3,14 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public enum KeyCode { None = 0, Backspace = 8, Return = 13, Escape = 27, Menu = 319 }
+	public enum KeyCode { None = 0, Escape = 27 }
 
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
 
 	public struct Touch
 	{
-		public int fingerId { get; internal set; }
-		public Vector2 position { get; internal set; }
 		public Vector2 deltaPosition { get; internal set; }
 		public TouchPhase phase { get; internal set; }
-		public int tapCount { get { return 1; } }
 	}
 
 	public static class Input
@@ -62,17 +59,15 @@ namespace UnityEngine
 		public static Vector3 mousePosition { get { return new Vector3(position.x, Screen.height - position.y, 0); } }
 		public static bool GetMouseButtonDown(int button) { return button == 0 && down; }
 		public static bool GetMouseButtonUp(int button) { return button == 0 && up; }
-		public static bool GetMouseButton(int button) { return button == 0 && held; }
 		public static bool GetKeyDown(KeyCode key) { return keysDown.Contains(key); }
 		public static bool GetKeyUp(KeyCode key) { return keysUp.Contains(key); }
-		public static bool GetKey(KeyCode key) { return keysDown.Contains(key); }
 
 		/// <summary>One touch while the mouse is held, as a device gives both.</summary>
 		public static int touchCount { get { return held ? 1 : 0; } }
 		public static Touch GetTouch(int index)
 		{
 			TouchPhase phase = down ? TouchPhase.Began : up ? TouchPhase.Ended : delta != Vector2.zero ? TouchPhase.Moved : TouchPhase.Stationary;
-			return new Touch { fingerId = 0, position = mousePosition, deltaPosition = new Vector2(delta.x, -delta.y), phase = phase };
+			return new Touch { deltaPosition = new Vector2(delta.x, -delta.y), phase = phase };
 		}
 	}
 }

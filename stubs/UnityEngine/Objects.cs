@@ -28,14 +28,6 @@ namespace UnityEngine
 			return copy;
 		}
 
-		public static Object Instantiate(Object original) { return Instantiate(original, (original as GameObject)?.transform.position ?? Vector3.zero, Quaternion.identity); }
-
-		public static void Destroy(Object target)
-		{
-			if (target is GameObject go) Engine.DestroyObject(go);
-			else if (target is Component c) c.gameObject.components.Remove(c);
-		}
-
 		public static implicit operator bool(Object o) { return !ReferenceEquals(o, null) && !o.destroyed; }
 		public override string ToString() { return name; }
 	}
@@ -62,10 +54,7 @@ namespace UnityEngine
 
 		public Transform transform { get { return (Transform)components[0]; } }
 		public GameObject gameObject { get { return this; } }
-		public bool activeSelf { get { return activeSelf_; } }
 		public bool activeInHierarchy { get { return activeSelf_ && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
-		public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
-		public void SetActive(bool value) { activeSelf_ = value; }
 		public void SetActiveRecursively(bool state)
 		{
 			activeSelf_ = state;
@@ -151,7 +140,7 @@ namespace UnityEngine
 		Transform parent_;
 		internal readonly List<Transform> children = new List<Transform>();
 		public Vector3 localPosition;
-		public Vector3 localScale = Vector3.one;
+		public Vector3 localScale = new Vector3(1, 1, 1);
 		public Quaternion rotation = Quaternion.identity;
 
 		public Transform parent
@@ -171,9 +160,6 @@ namespace UnityEngine
 			set { localPosition = parent_ == null ? value : Unscale(value - parent_.position, parent_.lossyScale); }
 		}
 		public Vector3 lossyScale { get { return parent_ == null ? localScale : Scale(localScale, parent_.lossyScale); } }
-		public int childCount { get { return children.Count; } }
-		public Transform GetChild(int index) { return children[index]; }
-		public Transform Find(string childName) { return children.FirstOrDefault(c => c.name == childName); }
 		static Vector3 Scale(Vector3 a, Vector3 b) { return new Vector3(a.x * b.x, a.y * b.y, a.z * b.z); }
 		static Vector3 Unscale(Vector3 a, Vector3 b) { return new Vector3(a.x / b.x, a.y / b.y, a.z / b.z); }
 	}
@@ -198,7 +184,6 @@ namespace UnityEngine
 			return Engine.StartCoroutine(this, (IEnumerator)m.Invoke(this, args), methodName);
 		}
 		public void StopCoroutine(string methodName) { Engine.StopCoroutines(this, methodName); }
-		public void StopAllCoroutines() { Engine.StopCoroutines(this, null); }
 	}
 
 	public class Collider : Component
@@ -210,7 +195,7 @@ namespace UnityEngine
 	public class BoxCollider : Collider
 	{
 		public Vector3 center;
-		public Vector3 size = Vector3.one;
+		public Vector3 size = new Vector3(1, 1, 1);
 	}
 
 	public class Camera : Behaviour
@@ -234,7 +219,7 @@ namespace UnityEngine
 				if (r.Contains(new Vector2(ray.origin.x, ray.origin.y)) && d >= 0 && d <= distance && d < best)
 				{
 					best = d;
-					hit = new RaycastHit { transform = box.transform, collider = box, distance = d };
+					hit = new RaycastHit { transform = box.transform };
 				}
 			}
 			return best != float.MaxValue;
@@ -254,14 +239,9 @@ namespace UnityEngine
 
 	public class AudioSource : Behaviour
 	{
-		public AudioClip clip;
-		public float volume = 1;
-		public bool loop;
-		public bool isPlaying { get; private set; }
+		/// <summary>No sound is made here.</summary>
 		public void PlayOneShot(AudioClip clip) { }
-		public void PlayOneShot(AudioClip clip, float volumeScale) { }
-		public void Play() { isPlaying = clip != null; }
-		public void Stop() { isPlaying = false; }
+		public void Stop() { }
 	}
 
 	public class Texture : Object
@@ -280,9 +260,6 @@ namespace UnityEngine
 			pixels = new Color[width * height];
 		}
 		public void SetPixel(int x, int y, Color color) { if (x >= 0 && y >= 0 && x < width && y < height) pixels[y * width + x] = color; }
-		public Color GetPixel(int x, int y) { return pixels[Mathf.Clamp(y, 0, height - 1) * width + Mathf.Clamp(x, 0, width - 1)]; }
-		public void SetPixels(Color[] colors) { pixels = (Color[])colors.Clone(); }
-		public Color[] GetPixels() { return (Color[])pixels.Clone(); }
 		public void Apply() { }
 		/// <summary>A blank placeholder for missing art.</summary>
 		public static Texture2D Blank(string name) { return new Texture2D(Engine.BlankSize, Engine.BlankSize) { name = name }; }

@@ -79,10 +79,8 @@ namespace UnityEngine
 		}
 
 		public bool isDone { get { Finish(); return true; } }
-		public float progress { get { return isDone ? 1 : 0; } }
 		public string error { get { Finish(); return error_; } }
 		public string text { get { Finish(); return text_; } }
-		public byte[] bytes { get { return Encoding.UTF8.GetBytes(text); } }
 		public void Dispose() { }
 
 		public static string EscapeURL(string s) { return WebUtility.UrlEncode(s ?? ""); }
