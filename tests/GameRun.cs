@@ -62,6 +62,22 @@ public sealed class GameRun : IDisposable
 		Do(FormattableString.Invariant($"tap {call.rect.x + call.rect.width / 2} {call.rect.y + call.rect.height / 2}"));
 	}
 
+	static readonly string[] ones = { "", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten", "Eleven", "Twelve", "Thirteen", "Fourteen", "Fifteen", "Sixteen", "Seventeen", "Eighteen", "Nineteen" };
+	static readonly string[] tens = { "", "", "Twenty", "Thirty", "Forty", "Fifty", "Sixty", "Seventy", "Eighty", "Ninty" };
+
+	/// <summary>Loads level n into the level data through the getLevel...Data method the screens call.</summary>
+	public static T LevelData<T>(T data, int n) where T : LevelGenerator
+	{
+		data.GetType().GetMethod(n == 100 ? "getLevelHundredData" : "getLevel" + (n < 20 ? ones[n] : tens[n / 10] + ones[n % 10]) + "Data").Invoke(data, null);
+		return data;
+	}
+
+	/// <summary>A 100-level array as PlayerPrefsX stores it: the given first entries, then rest.</summary>
+	public static string Levels(int rest, params int[] first)
+	{
+		return string.Join(",", Enumerable.Range(0, 100).Select(i => i < first.Length ? first[i] : rest));
+	}
+
 	/// <summary>A "drag" command through a level's dots in hintPath order (dot centres, as pointA1/pointB1 hold
 	/// them: rect11 corner + vertexWidth/vertexHeight); with segments, the finger lifts after that many.</summary>
 	public static string HintDrag(LevelGenerator level, int segments = int.MaxValue)

@@ -7,14 +7,6 @@ using Xunit;
 /// </summary>
 public class LevelDataTests
 {
-	static readonly string[] ones = { "", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten", "Eleven", "Twelve", "Thirteen", "Fourteen", "Fifteen", "Sixteen", "Seventeen", "Eighteen", "Nineteen" };
-	static readonly string[] tens = { "", "", "Twenty", "Thirty", "Forty", "Fifty", "Sixty", "Seventy", "Eighty", "Ninty" };
-
-	static string method(int n)
-	{
-		return n == 100 ? "getLevelHundredData" : "getLevel" + (n < 20 ? ones[n] : tens[n / 10] + ones[n % 10]) + "Data";
-	}
-
 	[Theory]
 	[InlineData(typeof(level2))]
 	[InlineData(typeof(playdtd))]
@@ -24,7 +16,7 @@ public class LevelDataTests
 		LevelGenerator data = (LevelGenerator)Activator.CreateInstance(type);
 		for(int n = 1; n <= 100; n++)
 		{
-			type.GetMethod(method(n)).Invoke(data, null);
+			GameRun.LevelData(data, n);
 			int dots = data.rect11.Length;
 			Assert.Equal(dots, data.AvailablePath.GetLength(0));
 			Assert.Equal(dots, data.AvailablePath.GetLength(1));

@@ -10,12 +10,6 @@ public class MainMenuTests
 		return $"tap {SceneTable.TileLeft(i) + SceneTable.TileSize / 2} {SceneTable.TileTop(i) + SceneTable.TileSize / 2}";
 	}
 
-	/// <summary>A 100-level array as PlayerPrefsX stores it: the given first entries, then rest.</summary>
-	static string Levels(int rest, params int[] first)
-	{
-		return string.Join(",", Enumerable.Range(0, 100).Select(i => i < first.Length ? first[i] : rest));
-	}
-
 	[Fact]
 	public void FirstRunPicksLanguageAndOpensMenuInIt()
 	{
@@ -34,7 +28,7 @@ public class MainMenuTests
 	[Fact]
 	public void ModeButtonOpensLevelListAndRightTabSwitchesSubMode()
 	{
-		using (GameRun g = new GameRun(("loadlevel5", 2), ("LEVEL6ATMPT", Levels(0, 2))))
+		using (GameRun g = new GameRun(("loadlevel5", 2), ("LEVEL6ATMPT", GameRun.Levels(0, 2))))
 		{
 			g.Tap("Beginner");
 			Assert.True(g.Shows("Warm up") && g.Shows("100") && !g.Shows("Attempts  2"));
@@ -52,18 +46,18 @@ public class MainMenuTests
 	[Fact]
 	public void ResetYesClearsOnlyTheCurrentSubModesProgress()
 	{
-		using (GameRun g = new GameRun(("loadlevel5", 2), ("LEVEL1", Levels(1, 0, 0, 0)), ("LEVEL1ATMPT", Levels(0, 3)),
-			("LEVEL1_DONT", Levels(0, 1)), ("LEVEL6", Levels(1, 0, 0))))
+		using (GameRun g = new GameRun(("loadlevel5", 2), ("LEVEL1", GameRun.Levels(1, 0, 0, 0)), ("LEVEL1ATMPT", GameRun.Levels(0, 3)),
+			("LEVEL1_DONT", GameRun.Levels(0, 1)), ("LEVEL6", GameRun.Levels(1, 0, 0))))
 		{
 			g.Tap("Beginner");
 			Assert.True(g.Shows("Attempts  3"));
 			g.Tap("[custom17]");
 			Assert.True(g.Shows("Do you want to reset ?"));
 			g.Tap("[custom20]");
-			Assert.Equal(Levels(1, 0), PlayerPrefs.GetString("LEVEL1"));
-			Assert.Equal(Levels(0), PlayerPrefs.GetString("LEVEL1ATMPT"));
+			Assert.Equal(GameRun.Levels(1, 0), PlayerPrefs.GetString("LEVEL1"));
+			Assert.Equal(GameRun.Levels(0), PlayerPrefs.GetString("LEVEL1ATMPT"));
 			Assert.False(PlayerPrefs.HasKey("LEVEL1_DONT"));
-			Assert.Equal(Levels(1, 0, 0), PlayerPrefs.GetString("LEVEL6"));
+			Assert.Equal(GameRun.Levels(1, 0, 0), PlayerPrefs.GetString("LEVEL6"));
 			Assert.True(g.Shows("1") && !g.Shows("Attempts  3"));
 		}
 	}

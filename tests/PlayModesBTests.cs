@@ -5,16 +5,7 @@ using Xunit;
 /// <summary>Issue 7 for deadlydots, doubletrouble and timetrouble and the info panel's Unlock; issue 11's slips in them and InAppLink.</summary>
 public class PlayModesBTests
 {
-	/// <summary>A 100-level array as PlayerPrefsX stores it: the given first entries, then 1 (locked).</summary>
-	static string Levels(params int[] first) { return string.Join(",", Enumerable.Range(0, 100).Select(i => i < first.Length ? first[i] : 1)); }
 	static int At(string key, int i) { return PlayerPrefsX.GetIntArray(key)[i]; }
-	/// <summary>Level data as the screens load it, e.g. Level&lt;playdtd&gt;("Two").</summary>
-	static T Level<T>(string n) where T : LevelGenerator, new()
-	{
-		T d = new T();
-		typeof(T).GetMethod("getLevel" + n + "Data").Invoke(d, null);
-		return d;
-	}
 
 	static void Load(GameRun g, string scene)
 	{
@@ -32,13 +23,13 @@ public class PlayModesBTests
 	[Fact]
 	public void DeadlyDotsIsWonByTheHintPathFromTheLevelList()
 	{
-		using (GameRun g = new GameRun(("localisationvalue", 0), ("loadlevel5", 2), ("LEVEL4", Levels(0, 0))))
+		using (GameRun g = new GameRun(("localisationvalue", 0), ("loadlevel5", 2), ("LEVEL4", GameRun.Levels(1, 0, 0))))
 		{
 			g.Tap("Challenger");
 			g.Tap("Deadly Dots");
 			g.Tap("2");
 			g.Tap("[custom3]");
-			g.Do(GameRun.HintDrag(Level<playdtd>("Two")));
+			g.Do(GameRun.HintDrag(GameRun.LevelData(new playdtd(), 2)));
 			Assert.True(g.Shows("Well Done !"));
 			Assert.Equal(0, At("LEVEL4", 2));
 			Assert.Equal(1, At("LEVEL4ATMPT", 1));
@@ -54,13 +45,13 @@ public class PlayModesBTests
 	[Fact]
 	public void DoubleTroubleIsWonWithItsBlueLineTracedTwice()
 	{
-		using (GameRun g = new GameRun(("localisationvalue", 0), ("loadlevel5", 2), ("LEVEL3", Levels(0, 0))))
+		using (GameRun g = new GameRun(("localisationvalue", 0), ("loadlevel5", 2), ("LEVEL3", GameRun.Levels(1, 0, 0))))
 		{
 			g.Tap("Master");
 			g.Tap("Double Trouble");
 			g.Tap("2");
 			g.Tap("[custom3]");
-			g.Do(GameRun.HintDrag(Level<doubletrouble_resources>("Two")));
+			g.Do(GameRun.HintDrag(GameRun.LevelData(new doubletrouble_resources(), 2)));
 			Assert.True(g.Shows("Well Done !"));
 			Assert.Equal(0, At("LEVEL3", 2));
 			Assert.Equal(1, At("LEVEL3ATMPT", 1));
@@ -79,17 +70,17 @@ public class PlayModesBTests
 	[Fact]
 	public void TimeTroubleIsWonByTheHintPathAndLostByTheClock()
 	{
-		using (GameRun g = new GameRun(("localisationvalue", 0), ("loadlevel5", 2), ("LEVEL5", Levels(0, 0))))
+		using (GameRun g = new GameRun(("localisationvalue", 0), ("loadlevel5", 2), ("LEVEL5", GameRun.Levels(1, 0, 0))))
 		{
 			g.Tap("Master");
 			g.Tap("Time Trouble");
 			g.Tap("2");
 			g.Tap("[custom3]");
-			g.Do(GameRun.HintDrag(Level<doubletrouble_resources>("Two")));
+			g.Do(GameRun.HintDrag(GameRun.LevelData(new doubletrouble_resources(), 2)));
 			Assert.True(g.Shows("Well Done !"));
 			Assert.Equal(0, At("LEVEL5", 2));
 			g.Tap("[custom5]");
-			int timer = Level<doubletrouble_resources>("Three").timer;
+			int timer = GameRun.LevelData(new doubletrouble_resources(), 3).timer;
 			g.Do("wait 2");
 			Assert.True(g.Shows("L 3") && g.Shows(timer.ToString()));
 			g.Tap("[custom3]");
@@ -112,7 +103,7 @@ public class PlayModesBTests
 			Play(g, scene, 2);
 			g.Tap("[custom3]");
 			// Level 2's walk ends by going back over its blue line: all but that last step traces every line once.
-			LevelGenerator d = Level<doubletrouble_resources>("Two");
+			LevelGenerator d = GameRun.LevelData(new doubletrouble_resources(), 2);
 			g.Do(GameRun.HintDrag(d, d.hintPath.Length - 1));
 			Assert.True(g.Shows("Level Failed !"));
 			Assert.Equal(1, At(key, 2));

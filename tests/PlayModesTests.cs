@@ -18,9 +18,7 @@ public class PlayModesATests
 	/// <summary>The screen's level data: level2 for warm up and warm up timer, playdtd for dots to dots.</summary>
 	static LevelGenerator Data(string scene, int n)
 	{
-		LevelGenerator d = scene == "playdtd" ? new playdtd() : (LevelGenerator)new level2();
-		d.GetType().GetMethod(n == 100 ? "getLevelHundredData" : "getLevel" + new[] { "", "One", "Two" }[n] + "Data").Invoke(d, null);
-		return d;
+		return GameRun.LevelData(scene == "playdtd" ? new playdtd() : (LevelGenerator)new level2(), n);
 	}
 
 	/// <summary>Launches to MainScene and opens level n as the level list does (static field, then the scene).</summary>
