@@ -77,7 +77,7 @@ public static class SceneTable
 	}
 
 	public const float TileSize = 90;
-	/// <summary>Tile i's top-left corner on screen (top-left origin), for tests and the screen command.</summary>
+	/// <summary>Tile i's top-left corner on screen (top-left origin), for the tile prefab and the tests.</summary>
 	public static float TileLeft(int i) { return 45 + (i % 4) * 100; }
 	public static float TileTop(int i) { return 230 + (i / 4) * 100; }
 }

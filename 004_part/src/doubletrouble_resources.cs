@@ -9,10 +9,6 @@ public class doubletrouble_resources : LevelGenerator
 {
 	public int[] lineColor;
 
-	public doubletrouble_resources()
-	{
-	}
-
 	protected override void fill(int n)
 	{
 		build(n, true);

@@ -9,10 +9,6 @@ public class playdtd : LevelGenerator
 {
 	public Texture figure;
 
-	public playdtd()
-	{
-	}
-
 	protected override void fill(int n)
 	{
 		build(n, false);

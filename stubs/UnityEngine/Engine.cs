@@ -22,8 +22,7 @@ namespace UnityEngine
 
 		/// <summary>Side of a blank placeholder texture.</summary>
 		public const int BlankSize = 64;
-		/// <summary>Length of a blank placeholder array, by "Class.field"; others get DefaultArrayLength.</summary>
-		public static readonly Dictionary<string, int> ArrayLengths = new Dictionary<string, int>();
+		/// <summary>Length of a blank placeholder array.</summary>
 		public const int DefaultArrayLength = 16;
 		/// <summary>Where log lines go (Debug.Log, LoadLevel, OpenURL, Quit); standard error by default.</summary>
 		public static Action<string> Log = line => Console.Error.WriteLine(line);
@@ -167,7 +166,7 @@ namespace UnityEngine
 				Type t = f.FieldType;
 				if (t.IsArray && Blank(t.GetElementType(), label) != null)
 				{
-					int n = ArrayLengths.TryGetValue(label, out int len) ? len : DefaultArrayLength;
+					int n = DefaultArrayLength;
 					Array a = Array.CreateInstance(t.GetElementType(), n);
 					for (int i = 0; i < n; i++) a.SetValue(Blank(t.GetElementType(), label + "[" + i + "]"), i);
 					f.SetValue(b, a);
@@ -283,7 +282,7 @@ namespace UnityEngine
 		internal static void Advance() { frameCount++; time = frameCount * deltaTime; }
 	}
 
-	public enum ScreenOrientation { Unknown, Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, AutoRotation }
+	public enum ScreenOrientation { Portrait }
 
 	public static class Screen
 	{
@@ -380,13 +379,11 @@ namespace UnityEngine
 		public static void SetString(string key, string value) { Set(key, value ?? ""); }
 		public static int GetInt(string key) { return GetInt(key, 0); }
 		public static int GetInt(string key, int defaultValue) { return values.TryGetValue(key, out object v) && v is int i ? i : defaultValue; }
-		public static float GetFloat(string key) { return GetFloat(key, 0); }
 		public static float GetFloat(string key, float defaultValue) { return values.TryGetValue(key, out object v) && v is float f ? f : defaultValue; }
 		public static string GetString(string key) { return GetString(key, ""); }
 		public static string GetString(string key, string defaultValue) { return values.TryGetValue(key, out object v) && v is string s ? s : defaultValue; }
 		public static bool HasKey(string key) { return values.ContainsKey(key); }
 		public static void DeleteKey(string key) { dirty |= values.Remove(key); }
-		public static void DeleteAll() { values.Clear(); dirty = true; }
 		public static void Save() { Flush(); }
 	}
 }

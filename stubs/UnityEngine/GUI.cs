@@ -6,14 +6,10 @@ using System.Linq;
 
 namespace UnityEngine
 {
-	public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
-	public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
-		public enum FocusType { Native, Keyboard, Passive }
-	public enum EventType
-	{
-		MouseDown = 0, MouseUp = 1, MouseMove = 2, MouseDrag = 3, KeyDown = 4, KeyUp = 5, Repaint = 7, Layout = 8, Used = 12,
-		mouseDown = 0, mouseUp = 1, mouseDrag = 3, keyDown = 4, repaint = 7, layout = 8, used = 12
-	}
+	public enum TextAnchor { UpperCenter, MiddleCenter }
+	public enum FontStyle { Normal }
+	public enum FocusType { Passive }
+	public enum EventType { MouseDown = 0, MouseUp = 1, KeyDown = 4, Repaint = 7, mouseDown = 0 }
 
 	/// <summary>One GUI call of a frame: kind, rect on screen, text or texture name, enabled.</summary>
 	public struct GuiCall
@@ -32,7 +28,6 @@ namespace UnityEngine
 	{
 		public int left, right, top, bottom;
 		public RectOffset() { }
-		public RectOffset(int left, int right, int top, int bottom) { this.left = left; this.right = right; this.top = top; this.bottom = bottom; }
 	}
 
 	public class GUIStyleState
@@ -53,13 +48,6 @@ namespace UnityEngine
 		public RectOffset padding = new RectOffset();
 
 		public GUIStyle() { }
-		public GUIStyle(GUIStyle other)
-		{
-			if (other == null) return;
-			name = other.name; font = other.font; fontSize = other.fontSize; fontStyle = other.fontStyle; alignment = other.alignment;
-			wordWrap = other.wordWrap; padding = other.padding;
-			normal = new GUIStyleState { background = other.normal.background, textColor = other.normal.textColor };
-		}
 		public float lineHeight { get { return (fontSize > 0 ? fontSize : 13) * 1.3f; } }
 		public static implicit operator GUIStyle(string styleName) { return GUI.skin.GetStyle(styleName); }
 	}
@@ -80,10 +68,8 @@ namespace UnityEngine
 	{
 		public string text = "";
 		public Texture image;
-		public GUIContent() { }
 		public GUIContent(string text) { this.text = text; }
 		public GUIContent(Texture image) { this.image = image; }
-		public GUIContent(string text, Texture image) { this.text = text; this.image = image; }
 		public GUIContent(GUIContent src) { text = src.text; image = src.image; }
 		internal string Describe() { return image != null && string.IsNullOrEmpty(text) ? image.name : text; }
 	}
@@ -92,7 +78,6 @@ namespace UnityEngine
 	{
 		EventType type_;
 		public static Event current { get { return GUI.currentEvent; } }
-		public EventType type { get { return type_; } set { type_ = value; } }
 		public Vector2 mousePosition { get { return Input.position - GUI.Offset; } }
 		public EventType GetTypeForControl(int controlID) { return type_; }
 		internal Event(EventType type) { type_ = type; }
@@ -212,22 +197,18 @@ namespace UnityEngine
 		public static void Label(Rect r, string text, GUIStyle style) { Label(r, text); }
 		public static void Label(Rect r, Texture image) { TakeName(); Record("Label", r, image?.name); }
 		public static void Label(Rect r, Texture image, GUIStyle style) { Label(r, image); }
-		public static void Label(Rect r, GUIContent content) { TakeName(); Record("Label", r, content?.Describe()); }
 		public static void Box(Rect r, string text) { TakeName(); Record("Box", r, text); }
 		public static void Box(Rect r, string text, GUIStyle style) { Box(r, text); }
-		public static void Box(Rect r, Texture image) { TakeName(); Record("Box", r, image?.name); }
 		public static void DrawTexture(Rect r, Texture image) { Record("Texture", r, image?.name); }
 
 		// ---- controls ----
 		public static bool Button(Rect r, string text) { TakeName(); return Clicked(Record("Button", r, text)); }
 		public static bool Button(Rect r, string text, GUIStyle style) { return Button(r, Caption(text, style)); }
-		public static bool Button(Rect r, Texture image) { TakeName(); return Clicked(Record("Button", r, image?.name)); }
 		public static bool Button(Rect r, GUIContent content, GUIStyle style) { return Button(r, Caption(content?.Describe(), style)); }
 
 		public static bool Toggle(Rect r, bool value, string text) { TakeName(); return Clicked(Record("Toggle", r, (value ? "[x] " : "[ ] ") + text)) ? !value : value; }
 		public static bool Toggle(Rect r, bool value, Texture image) { return Toggle(r, value, image?.name); }
 
-		public static int SelectionGrid(Rect r, int selected, string[] texts, int xCount) { return SelectionGrid(r, selected, texts.Select(t => new GUIContent(t)).ToArray(), xCount, null); }
 		public static int SelectionGrid(Rect r, int selected, GUIContent[] contents, int xCount, GUIStyle style)
 		{
 			TakeName();

@@ -28,7 +28,6 @@ namespace UnityEngine
 			return copy;
 		}
 
-		public static implicit operator bool(Object o) { return !ReferenceEquals(o, null) && !o.destroyed; }
 		public override string ToString() { return name; }
 	}
 
@@ -39,7 +38,6 @@ namespace UnityEngine
 		internal bool isAsset;
 		bool activeSelf_ = true;
 
-		public GameObject() : this("New Game Object") { }
 		public GameObject(string name, params Type[] types) : this(name, false)
 		{
 			foreach (Type t in types) AddComponent(t);
@@ -141,7 +139,6 @@ namespace UnityEngine
 		internal readonly List<Transform> children = new List<Transform>();
 		public Vector3 localPosition;
 		public Vector3 localScale = new Vector3(1, 1, 1);
-		public Quaternion rotation = Quaternion.identity;
 
 		public Transform parent
 		{
