@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Issue 6: every level 1..100 of level2, playdtd and doubletrouble_resources is one stroke.
+/// Issue 6: every level 1..100 of level2, playdtd and doubletrouble_resources is one stroke;
+/// issue 14: and no two of them are the same figure (segments and how often each is traced).
 /// </summary>
 public class LevelDataTests
 {
@@ -14,6 +17,7 @@ public class LevelDataTests
 	public void EveryLevelIsOneStroke(Type type)
 	{
 		LevelGenerator data = (LevelGenerator)Activator.CreateInstance(type);
+		HashSet<string> figures = new HashSet<string>();
 		for(int n = 1; n <= 100; n++)
 		{
 			GameRun.LevelData(data, n);
@@ -51,6 +55,8 @@ public class LevelDataTests
 				stroke = stroke || ok;
 			}
 			Assert.True(stroke, type + " level " + n);
+			string[] segments = a.Select((_, p) => string.Join("-", new[] { data.pointA1[p], data.pointB1[p] }.Select(v => v.ToString()).OrderBy(v => v)) + "x" + data.AvailablePath[a[p], b[p]]).ToArray();
+			Assert.True(figures.Add(string.Join(" ", segments.OrderBy(s => s))), type + " level " + n + " repeats a figure");
 			if(data is playdtd)
 				Assert.Equal(120, ((playdtd)data).figure.width);
 			if(data is doubletrouble_resources)

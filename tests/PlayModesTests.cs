@@ -208,16 +208,19 @@ public class PlayModesATests
 		}
 	}
 
-	/// <summary>Issue 11 item 4: with no hints left, level1's hint panel closes by the info button.</summary>
-	[Fact]
-	public void Level1HintPanelClosesWithNoHintsLeft()
+	/// <summary>Issue 11 item 4 and issue 14 item 1: with no hints left, the hint panel closes by the info button.</summary>
+	[Theory]
+	[InlineData("level1")]
+	[InlineData("playdtd")]
+	public void HintPanelClosesWithNoHintsLeft(string scene)
 	{
-		using (GameRun g = Open("level1", 2, true, ("counthint", 0)))
+		using (GameRun g = Open(scene, 2, true, ("counthint", 0)))
 		{
 			g.Tap("[custom32]");
 			Assert.True(g.Shows("Summary"));
 			g.Tap("[custom31]");
 			Assert.False(g.Shows("Summary"));
+			Assert.True(g.Gui.First(c => c.text == "[custom32]").enabled);
 			Assert.Equal(0, PlayerPrefs.GetInt("counthint"));
 		}
 	}

@@ -1544,7 +1544,7 @@ public class DottoDot: MonoBehaviour
 					if(!ishint)
 					{
 						
-						ishint = true;
+						ishint = isinfo = true;
 						return;
 						
 					}
@@ -2229,7 +2229,7 @@ public class DottoDot: MonoBehaviour
 				}
 				else if (isinfo == true)
 				{
-					isinfo=false;
+					isinfo=ishint=false;
 					return;
 				}
 			}

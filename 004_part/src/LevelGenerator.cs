@@ -50,7 +50,7 @@ public class LevelGenerator
 		int edges = 3 + (n - 1) * 17 / 99;
 		int maxAgain = twice ? 1 + n / 25 : 0;
 		int dots = columns * rows;
-		seed = (uint)n * 7919u;
+		seed = (uint)n * 7927u;
 		List<int> steps = new List<int>();
 		// A walk that runs out of moves before it has its edges starts again from a new dot.
 		while(true)

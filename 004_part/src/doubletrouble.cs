@@ -1232,7 +1232,7 @@ void OnGUI()
 			}
 			else if(ishint==true)
 			{
-				ishint=isinfo=false;
+				ishint=false;
 				return;
 			}
 			}

@@ -1427,7 +1427,7 @@ public class level1:MonoBehaviour
 					}
 					else
 					if(ishint)
-					{ishint=false; isinfo=false; return;}
+					{ishint=false; return;}
 				
 				}
 				else
