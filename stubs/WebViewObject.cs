@@ -4,8 +4,9 @@ using UnityEngine;
 /// Stand-in for the native web-view/device plug-in: the Android view that shows the ad banners,
 /// full and rect ads, wait-timer ads, gift box and share sheet, and answers device queries.
 /// Nothing native exists here, so it gives plain answers that let the code run: no user agent
-/// yet ("not assigned"), online, no gift box, no ad clicked, a fixed plain device, and sizes in
-/// dp equal to pixels. Ad, banner, gift-box and share calls only log one line naming the call.
+/// yet ("not assigned"), online, no ad clicked, a fixed plain device, and sizes in dp equal to
+/// pixels; a gift box is ready once its download was started, as on a device when it ends. Ad,
+/// banner, gift-box and share calls only log one line naming the call.
 /// </summary>
 public class WebViewObject : MonoBehaviour
 {
@@ -82,14 +83,17 @@ public class WebViewObject : MonoBehaviour
 	#endregion
 
 	#region gift box and share
+	bool giftBoxDownloaded;
+
 	public void startDownloadGiftBox (string offset, string duc, string osVersion, string giftBoxUID, string platform)
 	{
 		Debug.Log ("WebViewObject.startDownloadGiftBox");
+		giftBoxDownloaded = true;
 	}
 
 	public bool checkGiftBox ()
 	{
-		return false;
+		return giftBoxDownloaded;
 	}
 
 	public void startGiftBox (string offset, string duc, string osId, string platform)

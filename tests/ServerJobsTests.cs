@@ -124,4 +124,43 @@ public class ServerJobsTests
 			Assert.Empty(Engine.Errors);
 		}
 	}
+
+	/// <summary>Issue 15: a broadcast after every 2nd menu tap; its Close gives the menu back and counts it, so with one
+	/// counter in the list it does not come again.</summary>
+	[Fact]
+	public void BroadcastShowsAfterItsTapsAndCloseGivesTheMenuBack()
+	{
+		using (new LocalServer(("broadcastdata", "1@1@1"), ("sdkandnavigation", "[[{}],[],[\"NA\",\"NA\",\"NA\",\"NA\",\"NA\",\"NA\"],[\"NA\",\"NA\",\"NA\",\"NA\",\"NA\",\"NA\"],[\"2\"],[\"NA\"]]")))
+		using (GameRun g = new GameRun(("localisationvalue", 0), ("loadlevel5", 2)))
+		{
+			g.Do("wait 1");
+			g.Tap("Beginner");
+			Assert.False(g.Shows("BroadCast.commTex"));
+			g.Tap("Warm Up Timer");
+			Assert.True(g.Shows("BroadCast.commTex"));
+			Assert.False(g.Gui.First(c => c.text == "Warm up").enabled);
+			g.Tap("Close");
+			Assert.False(g.Shows("BroadCast.commTex"));
+			g.Tap("Warm up");
+			g.Tap("Warm Up Timer");
+			Assert.False(g.Shows("BroadCast.commTex"));
+			Assert.True(g.Gui.First(c => c.text == "Warm up").enabled);
+			Assert.Empty(Engine.Errors);
+		}
+	}
+
+	/// <summary>Issue 15: the gift box's button shows once its download was started, and a tap starts it.</summary>
+	[Fact]
+	public void GiftBoxButtonShowsAndItsTapStartsTheGiftBox()
+	{
+		using (new LocalServer(("giftboxstatus", "1"), ("GiftBoxUID", "gift-1"), ("analytics", "1")))
+		using (GameRun g = new GameRun(("localisationvalue", 0), ("loadlevel5", 2)))
+		{
+			g.Do("wait 6");
+			g.Tap("[custom29]");
+			Assert.Contains("WebViewObject.startGiftBox", g.Log);
+			Assert.Contains("giftbox true", Flurrywork.loggedEvents);
+			Assert.Empty(Engine.Errors);
+		}
+	}
 }
