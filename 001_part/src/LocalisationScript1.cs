@@ -1450,7 +1450,7 @@ public class LocalisationScript1 : MonoBehaviour
 			beginnermode = "Начинающий";
 			challengermode = "претендент";
 			mastermode = "мастер";
-			exit = "сбросить игру?";
+			exit = "Вы хотите \n выйти из игры?";
 			aboutcompany = "О компании";
 			aboutproduct = "О продукте";
 			moreapp = "Доп. приложения";
@@ -1810,10 +1810,10 @@ public class LocalisationScript1 : MonoBehaviour
 			unlockpowersbuypowers = "パワーをアンロック \n パワーを購入する";
 			tentimes = "10回";
 			fiftytimes = "50回";
-			// These two buttons are assigned the same text as onetouchbuyfullgame and
-			// unlockpowersbuypowers.
-			hintunlimitedbutton = "ワンタッチ \n すべてのゲームを購入する";
-			stoptimerunlimitedbutton = "パワーをアンロック \n パワーを購入する";
+			// These two buttons use the same unlimited wording as the hints and stop timer
+			// rows above.
+			hintunlimitedbutton = "ヒント \n 無制限";
+			stoptimerunlimitedbutton = "ストップタイマー \n 無制限";
 			unlockbutton = "アンロック";			
 			soundon = "音声オン";
 			soundoff = "音声オフ";
