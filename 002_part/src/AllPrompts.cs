@@ -723,7 +723,7 @@ public class AllPrompts {
 				                   Screen.width*MoreApps.width/800f), JalvonixEngineData.buyappmoreappsbutton, guiskin.customStyles[30]);
 			}
 			
-			if (GUI.Button (new Rect (Screen.width*0.32f, Screen.height*0.64f, Screen.width*MoreApps.width/480f, 
+			if (GUI.Button (new Rect (Screen.width*0.32f, Screen.height*0.625f, Screen.width*MoreApps.width/480f, 
 			                          Screen.height*MoreApps.height/800f), string.Empty)) {
 				if(JalvonixEngineData.Full_moreappurl!=string.Empty && JalvonixEngineData.Full_moreappurl!="NA"){
 					if(JalvonixEngineData.Full_moreappurl.Contains("http://") || JalvonixEngineData.Full_moreappurl.Contains("https://")){
