@@ -104,6 +104,24 @@ public class ServerJobsTests
 		}
 	}
 
+	/// <summary>Settings the ad engine takes without a fault: prompt intervals of zero, a wait timer of zeros only,
+	/// an empty answer (not stored, so the next start does not read it).</summary>
+	[Theory]
+	[InlineData("buyappenable buyappprompt reviewenable reviewprompt moreappenable downloadappprompt", "1 0 1 0 1 0")]
+	[InlineData("waittimer", "0:0")]
+	[InlineData("", "")]
+	public void ServerSettingsOfZerosOrNothingAreTakenWithoutAFault(string tags, string values)
+	{
+		using (LocalServer s = new LocalServer(tags.Split(' ').Zip(values.Split(' ')).Where(p => p.First != "").ToArray()))
+		{
+			if (tags == "") File.WriteAllText(s.Server.SettingsFile, "");
+			using GameRun g = new GameRun(("localisationvalue", 0), ("loadlevel5", 2));
+			g.Do("wait 3");
+			Assert.Equal(tags != "", PlayerPrefs.HasKey("NewMasterDetailResponse"));
+			Assert.Empty(Engine.Errors);
+		}
+	}
+
 	[Fact]
 	public void ShopShowsPricesAndRestoreBringsBackNothing()
 	{

@@ -188,7 +188,7 @@ public partial class JalvonixEngineData : MonoBehaviour
 	}
 
 		try {
-			if (w_FullAdsdetail.error == null) {
+			if (w_FullAdsdetail.error == null && !String.IsNullOrEmpty (w_FullAdsdetail.text)) {
 		F_Detail = w_FullAdsdetail.text;
 				F_Detail = F_Detail.Replace ("&", "&amp;");
 
@@ -199,6 +199,7 @@ public partial class JalvonixEngineData : MonoBehaviour
 		catch(Exception e)
 		{
 			Debug.Log("w_FullAdsdetail error is:"+w_FullAdsdetail.error);
+			w_FullAdsdetail.Dispose ();
 			throw e;
 		}
 
@@ -224,7 +225,7 @@ public partial class JalvonixEngineData : MonoBehaviour
 		Flurrywork.ResetInAppValues();
 				
 		if (showBuyPrompt == 1 && Full_buyappprompt != String.Empty && Full_buyappprompt != "NA" && Full_buyappprompt != null) {			
-			if (PromptCounter % Convert.ToInt32 (Full_buyappprompt) == 0 && MaxBuycounter < 3) {
+			if (Convert.ToInt32 (Full_buyappprompt) != 0 && PromptCounter % Convert.ToInt32 (Full_buyappprompt) == 0 && MaxBuycounter < 3) {
 				if (PlayerPrefs.HasKey ("productId1111")) {
 					PlayerPrefs.SetInt ("ShowPromptOnce", 0);					
 				} else {
@@ -233,12 +234,12 @@ public partial class JalvonixEngineData : MonoBehaviour
 			}
 		}
 		if (showReviewPrompt == 1 && Full_reviewprompt != String.Empty && Full_reviewprompt != "NA" && Full_reviewprompt != null) {			
-			if (PromptCounter % Convert.ToInt32 (Full_reviewprompt) == 0 && MaxRevcounter < 3) {
+			if (Convert.ToInt32 (Full_reviewprompt) != 0 && PromptCounter % Convert.ToInt32 (Full_reviewprompt) == 0 && MaxRevcounter < 3) {
 				PlayerPrefs.SetInt ("ShowPromptOnce", 2);
 			}			
 		}
 		if (showMorePrompt == 1 && Full_downloadappprompt != String.Empty && Full_downloadappprompt != "NA" && Full_downloadappprompt != null) {						
-			if (PromptCounter % Convert.ToInt32 (Full_downloadappprompt) == 0 && MaxMorecounter < 3) {
+			if (Convert.ToInt32 (Full_downloadappprompt) != 0 && PromptCounter % Convert.ToInt32 (Full_downloadappprompt) == 0 && MaxMorecounter < 3) {
 				PlayerPrefs.SetInt ("ShowPromptOnce", 3);
 			}			
 		}
@@ -365,7 +366,9 @@ public partial class JalvonixEngineData : MonoBehaviour
 								WaitTimer.Add (time [0].ToString ());
 							}
 						}		
-						WaitSeconds = Convert.ToInt32 (WaitTimer [k_timer].ToString ());
+						if (WaitTimer.Count > k_timer) {
+							WaitSeconds = Convert.ToInt32 (WaitTimer [k_timer].ToString ());
+						}
 					}
 					if (j.Name == "broadcaststartday" && j.InnerText != "NA" && j.InnerText != string.Empty){
 						Broadcast_Startday = j.InnerText;
