@@ -212,6 +212,7 @@ public partial class JalvonixEngineData : MonoBehaviour
 				showWaitTimerValue = false;
 
 			}
+			GUI.enabled = true;
 
 			if(PlayerPrefs.GetInt ("localisationvalue") == 15)
 			{
@@ -381,6 +382,7 @@ public partial class JalvonixEngineData : MonoBehaviour
 				// level.
 				Application.LoadLevel(Application.loadedLevelName);
 			}
+			GUI.enabled = true;
 			if(PlayerPrefs.GetInt ("localisationvalue") == 15)
 			{
 				GUI.DrawTexture(new Rect(Screen.width*0.15f,Screen.height*0.37f,Screen.width*waittimerbuynowbuttonhindi.width/480f,Screen.height*waittimerbuynowbuttonhindi.height/800f), waittimerbuynowbuttonhindi);
