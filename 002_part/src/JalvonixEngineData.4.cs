@@ -16,7 +16,7 @@ public partial class JalvonixEngineData : MonoBehaviour {
 		// most 24. Otherwise the counter resets.
 		if(!PlayerPrefs.HasKey("productId0") && waittimernewstatus == "1" && hour <= 24)
 			{
-				// GUI.enabled may still be false from the last frame's disabled continue button.
+				// GUI.enabled may still be false from earlier GUI code.
 				GUI.enabled = true;
 				GUI.skin = customskin;
 				
@@ -110,6 +110,8 @@ public partial class JalvonixEngineData : MonoBehaviour {
     					Check_wait_Timer_Condition();					
 						smallwaitbool = false;
     			}
+				
+				GUI.enabled = true;
 				
 				if((byte)PlayerPrefs.GetInt("localisationvalue") == 15)
 				{
