@@ -420,9 +420,8 @@ public partial class JalvonixEngineData : MonoBehaviour
 	}
 	void OnApplicationPause(bool pause){
 
-		// The pause flag is not read, so the time is stored on both pause and resume, and the most
-		// recent call wins.
-		ResetCounters_calculationPause();
+		// The time is stored only when the app pauses, so the resume call keeps the pause time.
+		if (pause) ResetCounters_calculationPause();
 	}
 
 	void DateCalculation()
@@ -756,7 +755,7 @@ public partial class JalvonixEngineData : MonoBehaviour
 			temp_RectAds_LevelFailed = 0;
 			temp_RectAds_LevelSuccess = 0;
 			temp_RectAds_LevelFailedStart = 0;
-			temp_RectAds_LevelFailedStart = 0;
+			temp_RectAds_LevelSuccessStart = 0;
 			temp_RectAds_LevelMAx = 0;
 			
 				
