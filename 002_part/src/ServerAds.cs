@@ -107,13 +107,13 @@ public class ServerAds : MonoBehaviour
 						}
 				}
 				if (JalvonixEngineData.largeWaitBool == true) {
-						// Set before the request goes out, so WaitFor_getAds1 sends this response
-						// to the wait-screen slots instead of the banners.
-						waittimerBool = true;
 						// Cleared at once so each raised flag produces only one wait-screen
 						// request.
 						JalvonixEngineData.largeWaitBool = false;
 						if (showBannewAds == 1 && JalvonixEngineData.checkInterNetConn ()) {
+								// Set before the request goes out, so WaitFor_getAds1 sends this response
+								// to the wait-screen slots instead of the banners.
+								waittimerBool = true;
 								getAdsRequest (JalvonixEngineData.DUC, JalvonixEngineData.Offset, "480", "50", JalvonixEngineData.AdsId, "999999", JalvonixEngineData.IMEI, JalvonixEngineData.UserAgent, "0", JalvonixEngineData.AppVersionNo, JalvonixEngineData.Android_ID, clickId, Screen.height, Screen.width, JalvonixEngineData.IpAddress, 5, caldays, JalvonixEngineData.scalewidth, JalvonixEngineData.scaleheight, JalvonixEngineData.NetResponse, JalvonixEngineData.NetworkName, JalvonixEngineData.EngVerNo, JalvonixEngineData.ADV_ID);
 						}
 				}
@@ -155,6 +155,8 @@ public class ServerAds : MonoBehaviour
 				clickedAdsIdStr = string.Empty;
 				JalvonixEngineData.webViewObject.setClickAdsId (clickedAdsIdStr, 0);
 				if (JalvonixEngineData.checkInterNetConn ()) {
+						// This response is for the banners, not the wait-screen slots.
+						waittimerBool = false;
 						getAdsRequest (JalvonixEngineData.DUC, JalvonixEngineData.Offset, "480", "50", JalvonixEngineData.AdsId, "999999", JalvonixEngineData.IMEI, JalvonixEngineData.UserAgent, "0", JalvonixEngineData.AppVersionNo, JalvonixEngineData.Android_ID, clickId, Screen.height, Screen.width, JalvonixEngineData.IpAddress, totalmigad, caldays, JalvonixEngineData.scalewidth, JalvonixEngineData.scaleheight, JalvonixEngineData.NetResponse, JalvonixEngineData.NetworkName, JalvonixEngineData.EngVerNo, JalvonixEngineData.ADV_ID);
 				} else {
 						// When offline, the header view is redrawn with empty HTML.
@@ -200,11 +202,12 @@ public class ServerAds : MonoBehaviour
 				} catch (Exception e) {
 						Debug.Log ("exception...in WaitFor_getAdsDetails1" + e.Message);
 						throw e;
+				} finally {
+						w_gd.Dispose ();
+						// Stopped before starting so only one 1200-second wait is pending at a time.
+						StopCoroutine ("waitforAdsDetails");
+						StartCoroutine ("waitforAdsDetails");
 				}
-				w_gd.Dispose ();
-				// Stopped before starting so only one 1200-second wait is pending at a time.
-				StopCoroutine ("waitforAdsDetails");
-				StartCoroutine ("waitforAdsDetails");
 		}
 
 
@@ -229,7 +232,7 @@ public class ServerAds : MonoBehaviour
 								string AdsProviderIdStr = res [1].ToString ();
 						
 								// waittimerBool decides where this response goes. It is cleared
-								// only on the wait-screen branch.
+								// on the wait-screen branch and when a banner fetch goes out.
 								if (!waittimerBool) {
 										// Both JSON entries hold lists split on "~#~". Element k
 										// of the HTML list pairs with element k of the provider-id
@@ -277,6 +280,7 @@ public class ServerAds : MonoBehaviour
 				} catch (Exception e) {
 						Debug.Log ("Exception in WaitFor_getAds1......." + e.Message);
 				}
+				www_gh1.Dispose ();
 		}
 
 		public void getAdsDetails1 (string Pid, string DUC, string IMEI, string EngindVersion, int w, int h, string NetworkType, string NetworkName)
@@ -285,7 +289,7 @@ public class ServerAds : MonoBehaviour
 				postHeader = new Hashtable ();
 				xmlPostData = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><getAdsDetails1 xmlns=\"http://tempuri.org/\"><Pid>" + Pid + "</Pid><DUC>" + DUC + "</DUC><IMEI>" + IMEI + "</IMEI><version>" + EngindVersion + "</version><W>" + w + "</W><H>" + h + "</H><Network_Type>" + NetworkType + "</Network_Type><Network_Name>" + NetworkName + "</Network_Name></getAdsDetails1></soap:Body></soap:Envelope>";
 				postHeader.Add ("Content-Type", "text/xml");
-				postHeader.Add ("Content-Length", xmlPostData.Length);
+				postHeader.Add ("Content-Length", encoding.GetByteCount (xmlPostData));
 				postHeader.Add ("SOAPAction", "http://tempuri.org/IAndroid/getAdsDetails1");
 				w_gd = new WWW (JalvonixEngineData.url, encoding.GetBytes (xmlPostData), postHeader);
 				StartCoroutine ("WaitFor_getAdsDetails1");
@@ -297,7 +301,7 @@ public class ServerAds : MonoBehaviour
 				postHeader1 = new Hashtable ();
 				xmlPostData1 = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><getAds xmlns=\"http://tempuri.org/\"><Duc>" + duc + "</Duc><PId>" + PId + "</PId><W>" + w + "</W><H>" + h + "</H><AdsId>" + adsId + "</AdsId><sessionId>" + sessionId + "</sessionId><IMEI>" + IMEI + "</IMEI><User_Agent>" + user_Agent + "</User_Agent><b>" + bg_count + "</b><version>" + Appversion + "</version><AndroidId>" + android_id + "</AndroidId><ClickAdsIds>" + clickAdsid + "</ClickAdsIds><p_height>" + s_height + "</p_height><p_width>" + s_width + "</p_width><Ip_address>" + IpAdd + "</Ip_address><totalads>" + totalads + "</totalads><user_day_info>" + UseDayInfo + "</user_day_info><html_w>" + html_w + "</html_w><html_h>" + html_h + "</html_h><Network_Type>" + NetworkType + "</Network_Type><Network_Name>" + NetworkName + "</Network_Name><engver>" + engver + "</engver><advId>" + advId + "</advId></getAds></soap:Body></soap:Envelope>";
 				postHeader1.Add ("Content-Type", "text/xml");
-				postHeader1.Add ("Content-Length", xmlPostData1.Length);
+				postHeader1.Add ("Content-Length", encoding.GetByteCount (xmlPostData1));
 				postHeader1.Add ("SOAPAction", "http://tempuri.org/IAndroid/getAds");
 				www_gh1 = new WWW (JalvonixEngineData.url, encoding.GetBytes (xmlPostData1), postHeader1);
 				Debug.Log ("xmlPostData1 is" + xmlPostData1);
