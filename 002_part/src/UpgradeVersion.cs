@@ -266,11 +266,11 @@ public class UpgradeVersion : MonoBehaviour
 					{
 					// If the published version is missing, NewVersion keeps its earlier value,
 					// which starts at 0. The != 0 test then suppresses the prompt.
-					NewVersion=float.Parse(JalvonixEngineData.Full_versionupdate);
+					NewVersion=float.Parse(JalvonixEngineData.Full_versionupdate, System.Globalization.CultureInfo.InvariantCulture);
 					}
-					// Versions are compared as floats using the current culture, so "1.10" and
+					// Versions are compared as floats using the invariant culture, so "1.10" and
 					// "1.1" count as equal.
-					CurrentVersion=float.Parse(JalvonixEngineData.AppVersionNo);
+					CurrentVersion=float.Parse(JalvonixEngineData.AppVersionNo, System.Globalization.CultureInfo.InvariantCulture);
 					if(NewVersion!=CurrentVersion && NewVersion!=0)
 					{
 					Debug.Log("CHOICE UPDATE");
@@ -284,9 +284,9 @@ public class UpgradeVersion : MonoBehaviour
 				{}
 				else
 					{
-					NewVersion=float.Parse(JalvonixEngineData.Full_versionupdate);
+					NewVersion=float.Parse(JalvonixEngineData.Full_versionupdate, System.Globalization.CultureInfo.InvariantCulture);
 					}
-				CurrentVersion=float.Parse(JalvonixEngineData.AppVersionNo);
+				CurrentVersion=float.Parse(JalvonixEngineData.AppVersionNo, System.Globalization.CultureInfo.InvariantCulture);
 				if(NewVersion!=CurrentVersion && NewVersion!=0)
 				{
 					Debug.Log("FORCE UPDATE");
