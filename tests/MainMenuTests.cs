@@ -100,8 +100,7 @@ public class MainMenuTests
 			g.Tap("", "Button");
 			Assert.Equal("select_language", g.Scene);
 			g.Do("drag 90 275 190 275");
-			Assert.Equal("MainScene", g.Scene);
-			g.Tap("", "Button");
+			Assert.Equal("select_language", g.Scene);
 			g.Do("drag 90 275 240 100");
 			Assert.Equal("select_language", g.Scene);
 			Assert.Equal(5, PlayerPrefs.GetInt("localisationvalue"));

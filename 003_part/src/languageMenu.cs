@@ -393,13 +393,15 @@ public class languageMenu : MonoBehaviour
 				LocalisationScript1.localisationvalue = 15;
 				PlayerPrefs.SetInt("localisationvalue", (int)LocalisationScript1.localisationvalue);
 			}
-			// Any release that lands on a tile loads the main scene, even when the tile differs
-			// from the one pressed or no tile was pressed; only a matching press and release saves
-			// a language.
-			Application.LoadLevel("MainScene");
+			// Only a release on the same tile that was pressed saves a language and loads the main
+			// scene.
+			if (hitInfo.transform.name == "childLanguage=" + selectedButton)
+			{
+				Application.LoadLevel("MainScene");
+			}
 		}
 		// Clearing the selection makes a release with no matching press do nothing but restore
-		// scale and possibly load the scene.
+		// scale.
 		selectedButton = NULL;
 	}
 
