@@ -566,7 +566,7 @@ public class InAppLink : MonoBehaviour,InAppStatus {
 				fullapppricey=Screen.height*0.62f;
 				
 			}
-			else if(Screen.width>1000)
+			else if(Screen.width>=1000)
 			{
 				myFont=Resources.Load("Engine/Arial 1") as Font;
 				guiskin.label.fontSize=30;	
@@ -1615,8 +1615,8 @@ public class InAppLink : MonoBehaviour,InAppStatus {
 		int s = GUIUtility.GetControlID (dropdownListHash, FocusType.Passive);
 		
 		if (Event.current.GetTypeForControl (s) == EventType.mouseDown) {
-			audio.PlayOneShot(click);
 			if(position.Contains (Event.current.mousePosition)){
+			audio.PlayOneShot(click);
 		GUIUtility.hotControl = s;
 			LSecondShowList = !LSecondShowList;	
 			}
