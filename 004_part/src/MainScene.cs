@@ -395,9 +395,10 @@ public class MainScene : MonoBehaviour {
 		// The lower scroll bound, 1920 pixels on an 800-pixel-high screen.
 		scrollMin = Screen.height *(2.4f);
 		scrollMargin = 50;
-		// Picks fonts and sizes for the current language and screen width; the fonts are assigned
-		// to styles later, in the OnGUI helpers.
+		// Picks fonts and sizes for the current language and screen width; the skin fonts are
+		// assigned to styles later, in the OnGUI helpers.
 		checkResolution();
+		buttonStyle.font=myFont1;
 		// The level list always opens scrolled to the top.
 		scrollPos.y = 0;
 		
