@@ -680,7 +680,7 @@ public class about_com : MonoBehaviour
 		GUI.SetNextControlName("MyFeedbackField");
 		FeedbackEmail = GUI.TextField( new Rect (Screen.width * 62f / 480f, Screen.height * 232f / 800f, Screen.width * email.width/480f, Screen.height * email.height/800f) , FeedbackEmail, 35, feedbackskin.customStyles[11]);
 		FeedbackMsg = GUI.TextArea( new Rect (Screen.width* 62f / 480f, Screen.height * 382f / 800f, Screen.width * TextBox.width/480f, Screen.height * TextBox.height/800f), FeedbackMsg, 300, feedbackskin.customStyles[11]);
-		FeedbackEmail=Regex.Replace(FeedbackEmail, "[^a-zA-Z0-9 @.]", string.Empty);
+		FeedbackEmail=Regex.Replace(FeedbackEmail, "[^a-zA-Z0-9 @._-]", string.Empty);
 		GUI.skin = null;
 
 		GUI.DrawTexture(new Rect(Screen.width*48f/480f,Screen.height*105f/800f,Screen.width*GiveyourfeedbackHeader.width/480f,Screen.height*GiveyourfeedbackHeader.height/800f),GiveyourfeedbackHeader);
@@ -731,7 +731,7 @@ public class about_com : MonoBehaviour
 	{
 		WWWForm form = new WWWForm();
 		string email = WWW.EscapeURL(FeedbackEmail);
-		string desc = WWW.UnEscapeURL(FeedbackMsg);
+		string desc = FeedbackMsg;
 		form.AddField("Desc",desc);
 		form.AddField ("appname", JalvonixEngineData.ApplicationName);
 		form.AddField ("os", JalvonixEngineData.OSVersion);
@@ -874,7 +874,6 @@ public class about_com : MonoBehaviour
 		Feedbackcontent = defaultListEntry;
 		if (expandList==true)
 		{
-			FeedbackMsg = string.Empty;
 			Rect scrollHolderSize = new Rect(position.x, position.y + 27, Screen.width*360/sw, Screen.height*250/sh);
 			
 			GUI.DrawTexture(scrollHolderSize, img);
