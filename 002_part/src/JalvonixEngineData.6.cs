@@ -73,7 +73,7 @@ public partial class JalvonixEngineData : MonoBehaviour
 		// This body differs from the getFullIntAds one only in the operation names.
 		xmlPostData = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><getFullRecAds xmlns=\"http://tempuri.org/\"><Duc>" + duc + "</Duc><PId>" + PId + "</PId><W>" + w + "</W><H>" + h + "</H><AdsId>" + adsId + "</AdsId><sessionId>" + sessionId + "</sessionId><IMEI>" + IMEI + "</IMEI><User_Agent>" + user_Agent + "</User_Agent><version>" + Appversion + "</version><AndroidId>" + android_id + "</AndroidId><ClickAdsIds>" + clickAdsid + "</ClickAdsIds><p_height>" + s_height + "</p_height><p_width>" + s_width + "</p_width><Ip_address>" + IpAdd + "</Ip_address><Network_Type>" + NetworkType + "</Network_Type><user_day_info>" + UseDayInfo + "</user_day_info><html_w>" + html_w + "</html_w><html_h>" + html_h + "</html_h><Network_Name>" + NetworkName + "</Network_Name><engver>" + engver + "</engver><advId>" + advId + "</advId></getFullRecAds></soap:Body></soap:Envelope>";
 		postHeader.Add ("Content-Type", "text/xml");
-		postHeader.Add ("Content-Length", xmlPostData.Length);
+		postHeader.Add ("Content-Length", encoding.GetByteCount (xmlPostData));
 		postHeader.Add("SOAPAction", "http://tempuri.org/IAndroid/getFullRecAds");//xml Data Post Request
 		
 		// getFullRectAdsRequest and getFullRectAdsRequest1 both store their request in
@@ -102,7 +102,7 @@ public partial class JalvonixEngineData : MonoBehaviour
 		postHeader = new Hashtable();
 		xmlPostData = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><getFullRecAds xmlns=\"http://tempuri.org/\"><Duc>" + duc + "</Duc><PId>" + PId + "</PId><W>" + w + "</W><H>" + h + "</H><AdsId>" + adsId + "</AdsId><sessionId>" + sessionId + "</sessionId><IMEI>" + IMEI + "</IMEI><User_Agent>" + user_Agent + "</User_Agent><version>" + Appversion + "</version><AndroidId>" + android_id + "</AndroidId><ClickAdsIds>" + clickAdsid + "</ClickAdsIds><p_height>" + s_height + "</p_height><p_width>" + s_width + "</p_width><Ip_address>" + IpAdd + "</Ip_address><Network_Type>" + NetworkType + "</Network_Type><user_day_info>" + UseDayInfo + "</user_day_info><html_w>" + html_w + "</html_w><html_h>" + html_h + "</html_h><Network_Name>" + NetworkName + "</Network_Name><engver>" + engver + "</engver><advId>" + advId + "</advId></getFullRecAds></soap:Body></soap:Envelope>";
 		postHeader.Add ("Content-Type", "text/xml");
-		postHeader.Add ("Content-Length", xmlPostData.Length);
+		postHeader.Add ("Content-Length", encoding.GetByteCount (xmlPostData));
 		postHeader.Add("SOAPAction", "http://tempuri.org/IAndroid/getFullRecAds");//xml Data Post Request
 		
 		wwww_Rectads = new WWW (url, encoding.GetBytes (xmlPostData), postHeader);
@@ -246,7 +246,7 @@ public partial class JalvonixEngineData : MonoBehaviour
 		postHeader1 = new Hashtable();
 		xmlPostData1 = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><getFullIntAds xmlns=\"http://tempuri.org/\"><Duc>" + duc + "</Duc><PId>" + PId + "</PId><W>" + w + "</W><H>" + h + "</H><AdsId>" + adsId + "</AdsId><sessionId>" + sessionId + "</sessionId><IMEI>" + IMEI + "</IMEI><User_Agent>" + user_Agent + "</User_Agent><version>" + Appversion + "</version><AndroidId>" + android_id + "</AndroidId><ClickAdsIds>" + clickAdsid + "</ClickAdsIds><p_height>" + s_height + "</p_height><p_width>" + s_width + "</p_width><Ip_address>" + IpAdd + "</Ip_address><Network_Type>" + NetworkType + "</Network_Type><user_day_info>" + UseDayInfo + "</user_day_info><html_w>" + html_w + "</html_w><html_h>" + html_h + "</html_h><Network_Name>" + NetworkName + "</Network_Name><engver>" + engver + "</engver><advId>" + advId + "</advId></getFullIntAds></soap:Body></soap:Envelope>";
 		postHeader1.Add ("Content-Type", "text/xml");
-		postHeader1.Add ("Content-Length", xmlPostData1.Length);
+		postHeader1.Add ("Content-Length", encoding.GetByteCount (xmlPostData1));
 		postHeader1.Add("SOAPAction", "http://tempuri.org/IAndroid/getFullIntAds");//xml Data Post Request
 		
 		wwww_Intads = new WWW (url, encoding.GetBytes (xmlPostData1), postHeader1);
@@ -274,7 +274,7 @@ public partial class JalvonixEngineData : MonoBehaviour
 		postHeader1 = new Hashtable();
 		xmlPostData1 = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><getFullIntAds xmlns=\"http://tempuri.org/\"><Duc>" + duc + "</Duc><PId>" + PId + "</PId><W>" + w + "</W><H>" + h + "</H><AdsId>" + adsId + "</AdsId><sessionId>" + sessionId + "</sessionId><IMEI>" + IMEI + "</IMEI><User_Agent>" + user_Agent + "</User_Agent><version>" + Appversion + "</version><AndroidId>" + android_id + "</AndroidId><ClickAdsIds>" + clickAdsid + "</ClickAdsIds><p_height>" + s_height + "</p_height><p_width>" + s_width + "</p_width><Ip_address>" + IpAdd + "</Ip_address><Network_Type>" + NetworkType + "</Network_Type><user_day_info>" + UseDayInfo + "</user_day_info><html_w>" + html_w + "</html_w><html_h>" + html_h + "</html_h><Network_Name>" + NetworkName + "</Network_Name><engver>" + engver + "</engver><advId>" + advId + "</advId></getFullIntAds></soap:Body></soap:Envelope>";
 		postHeader1.Add ("Content-Type", "text/xml");
-		postHeader1.Add ("Content-Length", xmlPostData1.Length);
+		postHeader1.Add ("Content-Length", encoding.GetByteCount (xmlPostData1));
 		postHeader1.Add("SOAPAction", "http://tempuri.org/IAndroid/getFullIntAds");//xml Data Post Request
 		
 		wwww_Intads = new WWW (url, encoding.GetBytes (xmlPostData1), postHeader1);
