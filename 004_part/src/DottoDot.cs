@@ -384,7 +384,7 @@ public class DottoDot: MonoBehaviour
 	
 	/// <summary>
 	/// Chooses the font and font sizes by language code and screen-width band: below 400, 400–499,
-	/// 500–699, 700–999, and above 1000. Each band also sets the line thickness and the rows used
+	/// 500–699, 700–999, and 1000 up. Each band also sets the line thickness and the rows used
 	/// by the hint and timer labels.
 	/// </summary>
 	void checkResolution()
@@ -587,7 +587,7 @@ public class DottoDot: MonoBehaviour
 				hintx =Screen.width*0.68f;
 
 			}
-			else if(Screen.width>1000)
+			else if(Screen.width>=1000)
 			{
 				myfont = Resources.Load("arabian font/arabtype_0") as Font;
 				custom1.label.fontSize=76;
@@ -810,7 +810,7 @@ public class DottoDot: MonoBehaviour
 				hintx =Screen.width*0.64f;
 
 			}
-			else if(Screen.width>1000)
+			else if(Screen.width>=1000)
 			{
 				myfont = Resources.Load("thai/cordiab_0") as Font;
 				custom1.label.fontSize=76;
@@ -1034,7 +1034,7 @@ public class DottoDot: MonoBehaviour
 				hintx =Screen.width*0.68f;
 				
 			}
-			else if(Screen.width>1000)
+			else if(Screen.width>=1000)
 			{
 				myfont = Resources.Load("other font/CONSTAN_0") as Font;
 				custom1.label.fontSize=70;

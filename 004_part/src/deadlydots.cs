@@ -448,7 +448,7 @@ public class deadlydots : MonoBehaviour {
 	/// <summary>
 	/// Chooses fonts, font sizes, line thickness and the positions of the hint/timer count labels.
 	/// The choice depends on the language setting (4 and 10 have their own font folders; all others
-	/// share one) and on screen-width bands: under 400, 400-499, 500-699, 700-999 and over 1000.
+	/// share one) and on screen-width bands: under 400, 400-499, 500-699, 700-999 and 1000 up.
 	/// </summary>
 	void checkResolution()
 	{
@@ -626,7 +626,7 @@ public class deadlydots : MonoBehaviour {
 				hintx = Screen.width*0.68f;
 			}
 			
-			else if(Screen.width > 1000)
+			else if(Screen.width >= 1000)
 			{
 				
 				myfont = Resources.Load("arabian font/arabtype_0") as Font;
@@ -830,7 +830,7 @@ public class deadlydots : MonoBehaviour {
 				hintx = Screen.width*0.64f;
 			}
 			
-			else if(Screen.width > 1000)
+			else if(Screen.width >= 1000)
 			{
 				
 				myfont = Resources.Load("thai/cordiab_0") as Font;
@@ -1035,7 +1035,7 @@ public class deadlydots : MonoBehaviour {
 			hintx = Screen.width*0.68f;
 		}
 		
-		else if(Screen.width > 1000)
+		else if(Screen.width >= 1000)
 		{
 			
 			myfont = Resources.Load("other font/CONSTAN_0") as Font;

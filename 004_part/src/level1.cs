@@ -263,8 +263,7 @@ public class level1:MonoBehaviour
 	}
 	/// <summary>
 	/// Picks fonts, font sizes, line thickness and hint panel positions by language and screen
-	/// width. The width bands are &lt;400, 400–499, 500–699, 700–999 and &gt;1000. A width of
-	/// exactly 1000 matches no band and keeps the field defaults, where hinty and timey are 0.
+	/// width. The width bands are &lt;400, 400–499, 500–699, 700–999 and 1000 up.
 	/// </summary>
 	void checkResolution()
 	{
@@ -433,7 +432,7 @@ public class level1:MonoBehaviour
 				timey = Screen.height*0.38f;
 				hintx = Screen.width*0.68f;
 			}
-			else if(Screen.width>1000)
+			else if(Screen.width>=1000)
 			{
 				myfont = Resources.Load("arabian font/arabtype_0") as Font;
 				custom1.label.fontSize=76;
@@ -624,7 +623,7 @@ public class level1:MonoBehaviour
 				timey = Screen.height*0.38f;
 				hintx = Screen.width*0.64f;
 			}
-			else if(Screen.width>1000)
+			else if(Screen.width>=1000)
 			{
 				myfont = Resources.Load("thai/cordiab_0") as Font;
 				custom1.label.fontSize=76;
@@ -810,7 +809,7 @@ public class level1:MonoBehaviour
 				timey = Screen.height*0.38f;
 				hintx = Screen.width*0.68f;
 			}
-			else if(Screen.width>1000)
+			else if(Screen.width>=1000)
 			{
 				myfont = Resources.Load("other font/CONSTAN_0") as Font;
 				custom1.label.fontSize=70;

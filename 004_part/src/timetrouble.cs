@@ -172,8 +172,7 @@ public class timetrouble : MonoBehaviour {
 	
 	Rect main_menurect, main_menurect1;
 	/// <summary>
-	/// Evaluated when the component is created. checkResolution overwrites it in every width band
-	/// except a width of exactly 1000, which matches none of the bands.
+	/// Evaluated when the component is created. checkResolution overwrites it in every width band.
 	/// </summary>
 	float hintx = Screen.width * 0.64f, hinty, timey;
 	string timetaken = "0",levelstatus="Exit Without Play";
@@ -349,7 +348,7 @@ public class timetrouble : MonoBehaviour {
 	
 	/// <summary>
 	/// Chooses fonts, font sizes, line thickness and hint/timer label positions from the saved
-	/// language and screen width. Bands are &lt; 400, 400–499, 500–699, 700–999 and &gt; 1000.
+	/// language and screen width. Bands are &lt; 400, 400–499, 500–699, 700–999 and 1000 up.
 	/// </summary>
 	void checkResolution()
 	{
@@ -470,7 +469,7 @@ public class timetrouble : MonoBehaviour {
 				hinty=Screen.height*0.46f;
 				timey=Screen.height*0.38f;
 				hintx = Screen.width * 0.68f;
-			} else if (Screen.width > 1000) {
+			} else if (Screen.width >= 1000) {
 				myfont = Resources.Load ("arabian font/arabtype_0") as Font;
 				custom1.label.fontSize = 76;
 				custom1.label.fontStyle = FontStyle.Normal;
@@ -598,7 +597,7 @@ public class timetrouble : MonoBehaviour {
 				hinty=Screen.height*0.46f;
 				timey=Screen.height*0.38f;
 				hintx = Screen.width * 0.64f;
-			} else if (Screen.width > 1000) {
+			} else if (Screen.width >= 1000) {
 				myfont = Resources.Load ("thai/cordiab_0") as Font;
 				custom1.label.fontSize = 76;
 				custom1.label.fontStyle = FontStyle.Normal;
@@ -724,7 +723,7 @@ public class timetrouble : MonoBehaviour {
 				hinty=Screen.height*0.46f;
 				timey=Screen.height*0.38f;
 				hintx = Screen.width * 0.68f;
-			} else if (Screen.width > 1000) {
+			} else if (Screen.width >= 1000) {
 				myfont = Resources.Load ("other font/CONSTAN_0") as Font;
 				custom1.label.fontSize = 70;
 				custom1.label.fontStyle = FontStyle.Normal;

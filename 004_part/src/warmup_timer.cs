@@ -310,8 +310,7 @@ public class warmup_timer:MonoBehaviour
      
     /// <summary>
     /// Picks the font and style sizes for the saved language and the screen width. The bands are
-    /// &lt;400, 400-499, 500-699, 700-999 and &gt;1000. A width of exactly 1000 matches no band and
-    /// keeps whatever values the skins already had.
+    /// &lt;400, 400-499, 500-699, 700-999 and 1000 up.
     /// </summary>
     void checkResolution()
     {
@@ -514,7 +513,7 @@ public class warmup_timer:MonoBehaviour
                 hintx = Screen.width * 0.68f;
                
             }
-            else if (Screen.width > 1000)
+            else if (Screen.width >= 1000)
             {
                 
                 myfont = Resources.Load("arabian font/arabtype_0") as Font;
@@ -752,7 +751,7 @@ public class warmup_timer:MonoBehaviour
                 hintx = Screen.width * 0.64f;
               
             }
-            else if (Screen.width > 1000)
+            else if (Screen.width >= 1000)
             {
 
                 myfont = Resources.Load("thai/cordiab_0") as Font;
@@ -994,7 +993,7 @@ public class warmup_timer:MonoBehaviour
                 hintx = Screen.width * 0.68f;
                
             }
-            else if (Screen.width > 1000)
+            else if (Screen.width >= 1000)
             {
 
                
