@@ -58,7 +58,7 @@ public class ServerJobsTests
 		{
 			Assert.False(g.Shows("New Version Found"));
 			LocalServer.OpenFeedback(g);
-			LocalServer.Enter(g, "TextField", "test@example");
+			LocalServer.Enter(g, "TextField", "test-user@example");
 			g.Tap("Submit");
 			Assert.True(g.Shows("please enter a valid email id."));
 			g.Tap("OK");
@@ -68,11 +68,14 @@ public class ServerJobsTests
 			Assert.False(File.Exists(s.Server.FeedbackFile));
 			g.Tap("OK");
 			LocalServer.Enter(g, "TextArea", "Nice game");
+			g.Tap("Suggest a Feature", "Button");
+			g.Tap("Report a Problem");
 			g.Tap("Submit");
 			Assert.True(g.Shows("Your Feedback has been Received"));
 			string record = File.ReadAllLines(s.Server.FeedbackFile).Single();
-			Assert.Contains("\"email\":\"test@example.com\"", record);
+			Assert.Contains("\"email\":\"test-user@example.com\"", record);
 			Assert.Contains("\"Desc\":\"Nice game\"", record);
+			Assert.Contains("\"sub\":\"Report a Problem\"", record);
 			g.Tap("OK");
 			Assert.Equal("about_com", g.Scene);
 			Assert.Empty(Engine.Errors);

@@ -245,7 +245,6 @@ public  class FeedbackScript : MonoBehaviour {
         Feedbackcontent = defaultListEntry;
         if (expandList)
         {
-            FeedbackMsg = string.Empty;
             Rect listRect = new Rect(position.x, position.y + 27f, Screen.width*340 / sw, Screen.height * 220 / sh);
             GUI.DrawTexture(listRect, img);
             listEntrySelected = GUI.SelectionGrid(listRect, listEntrySelected, listToUse, 1, listStyle);
@@ -618,7 +617,7 @@ public  class FeedbackScript : MonoBehaviour {
         FeedbackEmail = GUI.TextField(new Rect(Screen.width * 75f / sw, Screen.height * 228f / sh, Screen.width * email.width / sw, Screen.height * email.height / sh), FeedbackEmail, 35, feedbackskin.customStyles[11]);
         FeedbackMsg = GUI.TextArea(new Rect(Screen.width * 75f / sw, Screen.height * 370f / sh, Screen.width * TextBox.width / sw, Screen.height * TextBox.height / sh), FeedbackMsg, 300, feedbackskin.customStyles[11]);
 
-        FeedbackEmail = Regex.Replace(FeedbackEmail, @"[^a-zA-Z0-9 @.]", string.Empty);
+        FeedbackEmail = Regex.Replace(FeedbackEmail, @"[^a-zA-Z0-9 @._-]", string.Empty);
 	
         GUI.skin = null;
 		
