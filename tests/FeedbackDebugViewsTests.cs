@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 10: the debug views that codes typed as the feedback message open.</summary>
+/// <summary>The debug views that codes typed as the feedback message open.</summary>
 public class FeedbackDebugViewsTests
 {
 	const string MasterLink = "http://live.adserver.example/V5/masterdetail/master_detail_sdk.php?";

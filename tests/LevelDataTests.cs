@@ -5,8 +5,8 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Issue 6: every level 1..100 of level2, playdtd and doubletrouble_resources is one stroke;
-/// issue 14: and no two of them are the same figure (segments and how often each is traced).
+/// Every level 1..100 of level2, playdtd and doubletrouble_resources is one stroke,
+/// and no two of them are the same figure (segments and how often each is traced).
 /// </summary>
 public class LevelDataTests
 {

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 4: the start (language picker) and the main menu (level lists, tabs, reset, exit).</summary>
+/// <summary>The start (language picker) and the main menu (level lists, tabs, reset, exit).</summary>
 public class MainMenuTests
 {
 	static string TapTile(int i)

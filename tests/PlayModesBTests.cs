@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 7 for deadlydots, doubletrouble and timetrouble and the info panel's Unlock; issue 11's slips in them and InAppLink.</summary>
+/// <summary>The play modes deadlydots, doubletrouble and timetrouble, the info panel's Unlock, and slips in them and InAppLink.</summary>
 public class PlayModesBTests
 {
 	static int At(string key, int i) { return PlayerPrefsX.GetIntArray(key)[i]; }

@@ -47,7 +47,7 @@ sealed class LocalServer : IDisposable
 	}
 }
 
-/// <summary>Issue 9: the jobs that talk to the local servers.</summary>
+/// <summary>The jobs that talk to the local servers.</summary>
 public class ServerJobsTests
 {
 	[Fact]
@@ -146,7 +146,7 @@ public class ServerJobsTests
 		}
 	}
 
-	/// <summary>Issue 15: a broadcast after every 2nd menu tap; its Close gives the menu back and counts it, so with one
+	/// <summary>A broadcast after every 2nd menu tap; its Close gives the menu back and counts it, so with one
 	/// counter in the list it does not come again.</summary>
 	[Fact]
 	public void BroadcastShowsAfterItsTapsAndCloseGivesTheMenuBack()
@@ -170,7 +170,7 @@ public class ServerJobsTests
 		}
 	}
 
-	/// <summary>Issue 15: the gift box's button shows once its download was started, and a tap starts it.</summary>
+	/// <summary>The gift box's button shows once its download was started, and a tap starts it.</summary>
 	[Fact]
 	public void GiftBoxButtonShowsAndItsTapStartsTheGiftBox()
 	{

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 8: the Tutorial and help_text screens.</summary>
+/// <summary>The Tutorial and help_text screens.</summary>
 public class TutorialTests
 {
 	[Fact]

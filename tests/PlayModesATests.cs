@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Issue 7 for level1 (warm up), warmup_timer and DottoDot ("playdtd"), and issue 11's slips in them.
+/// The play modes level1 (warm up), warmup_timer and DottoDot ("playdtd"), and slips in them.
 /// </summary>
 public class PlayModesATests
 {
@@ -191,7 +191,7 @@ public class PlayModesATests
 		}
 	}
 
-	/// <summary>Issue 11 item 3: the Hindi caption takes its level-100 font by the screen's own level, not level1's.</summary>
+	/// <summary>The Hindi caption takes its level-100 font by the screen's own level, not level1's.</summary>
 	[Theory]
 	[InlineData("warmup_timer")]
 	[InlineData("playdtd")]
@@ -208,7 +208,7 @@ public class PlayModesATests
 		}
 	}
 
-	/// <summary>Issue 11 item 4 and issue 14 item 1: with no hints left, the hint panel closes by the info button.</summary>
+	/// <summary>With no hints left, the hint panel closes by the info button.</summary>
 	[Theory]
 	[InlineData("level1")]
 	[InlineData("playdtd")]
