@@ -1587,7 +1587,7 @@ public class DottoDot: MonoBehaviour
 					PlayerPrefsX.SetIntArray("dontusehintagain3", dontusehintagain1);
 					
 					PlayerPrefs.SetInt("counthint",savehint);
-					savestate(savehint.ToString(),10);
+					savestate(savehint.ToString(),(int)FileType.ID10);
 				}
 				else
 				{

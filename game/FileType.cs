@@ -1,6 +1,5 @@
 /// <summary>
-/// File numbers level1 passes to savestate (cast to int): IDn is written to IDn.txt. warmup_timer
-/// passes 10 and 11 as literals for the same files.
+/// File numbers the play modes pass to savestate (cast to int): IDn is written to IDn.txt.
 /// </summary>
 public enum FileType
 {

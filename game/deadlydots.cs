@@ -1368,7 +1368,7 @@ public class deadlydots : MonoBehaviour {
 
                         PlayerPrefs.SetInt("counttimer", PIDtimer);
                         // The count is mirrored to ID11.txt alongside PlayerPrefs.
-                        savestate("" + PIDtimer, 11);
+                        savestate("" + PIDtimer, (int)FileType.ID11);
                     }
 
 
@@ -1732,7 +1732,7 @@ public class deadlydots : MonoBehaviour {
 					PlayerPrefsX.SetIntArray("dontusehintagain4", dontusehintagain1);
 					
 					PlayerPrefs.SetInt("counthint", savehint);
-					savestate("" + savehint, 10);
+					savestate("" + savehint, (int)FileType.ID10);
 				}
 				else
 				{

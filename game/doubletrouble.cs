@@ -1258,7 +1258,7 @@ void OnGUI()
 					PlayerPrefsX.SetIntArray("dontusehintagain5", dontusehintagain1);
 
 					PlayerPrefs.SetInt ("counthint", savehint);
-					savestate(savehint.ToString(),10);
+					savestate(savehint.ToString(),(int)FileType.ID10);
 				}
 				else
 				{

@@ -994,7 +994,7 @@ public class timetrouble : MonoBehaviour {
 						dontusetimeragain1[MainScene.level6-1]=dontusetimeragain1[MainScene.level6-1]+1;
 						PlayerPrefsX.SetIntArray("dontusetimeragain3",dontusetimeragain1);
 						PlayerPrefs.SetInt("counttimer",PIDtimer);
-						savestate(PIDtimer.ToString(),11);
+						savestate(PIDtimer.ToString(),(int)FileType.ID11);
 					}
 					
 					if(changeindex==1)
@@ -1259,7 +1259,7 @@ public class timetrouble : MonoBehaviour {
 					dontusehintagain1 [MainScene.level6 - 1] = dontusehintagain1 [MainScene.level6 - 1] + 1;
 					PlayerPrefsX.SetIntArray ("dontusehintagain6", dontusehintagain1);
 					PlayerPrefs.SetInt ("counthint", savehint);
-					savestate (savehint.ToString (), 10);
+					savestate (savehint.ToString (), (int)FileType.ID10);
 				} else {
 					savehint = savehint - 1;
 					PlayerPrefs.SetInt ("counthint", savehint);

@@ -1288,7 +1288,7 @@ public class warmup_timer:MonoBehaviour
                     dontusetimeragain1[MainScene.level2 - 1] = dontusetimeragain1[MainScene.level2 - 1] + 1;
                     PlayerPrefsX.SetIntArray("dontusetimeragain1", dontusetimeragain1);
                     PlayerPrefs.SetInt("counttimer", PIDtimer);
-                    savestate(PIDtimer.ToString(), 11);
+                    savestate(PIDtimer.ToString(), (int)FileType.ID11);
                 }
                 if (changeindex == 1)
                 {
@@ -1607,7 +1607,7 @@ GUI.skin = null;
                 dontusehintagain1[MainScene.level2-1] = dontusehintagain1[MainScene.level2-1] + 1;
                 PlayerPrefsX.SetIntArray("dontusehintagain2",dontusehintagain1);
                 PlayerPrefs.SetInt("counthint", savehint);
-                savestate(savehint.ToString(), 10);
+                savestate(savehint.ToString(), (int)FileType.ID10);
             }
             else
           {
