@@ -199,11 +199,12 @@ public partial class JalvonixEngineData : MonoBehaviour
 		catch(Exception e)
 		{
 			Debug.Log("w_FullAdsdetail error is:"+w_FullAdsdetail.error);
-			w_FullAdsdetail.Dispose ();
 			throw e;
 		}
-
+		finally
+		{
 				w_FullAdsdetail.Dispose ();
+		}
 
 				if (!PlayerPrefs.HasKey ("showFullAds")) {
 			FullAds_start ();
