@@ -423,7 +423,7 @@ public  class FeedbackScript : MonoBehaviour {
 		form.AddField("vn",JalvonixEngineData.AppVersionNo);
         form.AddField("sub", DropDown_sub);
 		
-      WWW www = new WWW("http://feedback.example/engine/android/WriteFeedBack.php?"+"duc="+JalvonixEngineData.DUC+"&offset="+JalvonixEngineData.Offset+"&email="+WWW.EscapeURL(FeedbackEmail)+string.Empty, form);
+      WWW www = new WWW("https://feedback.example/engine/android/WriteFeedBack.php?"+"duc="+JalvonixEngineData.DUC+"&offset="+JalvonixEngineData.Offset+"&email="+WWW.EscapeURL(FeedbackEmail)+string.Empty, form);
       StartCoroutine(WaitFor_getResponse(www));
 	 
   }
@@ -470,7 +470,7 @@ public  class FeedbackScript : MonoBehaviour {
     {
         if (PassText != string.Empty)
         {
-		    WWW www = new WWW("http://feedback.example/engine/android/TestPwd.php?"+"pwd="+WWW.EscapeURL(PassText)+string.Empty);
+		    WWW www = new WWW("https://feedback.example/engine/android/TestPwd.php?"+"pwd="+WWW.EscapeURL(PassText)+string.Empty);
             StartCoroutine(waitPassResponse(www));
         }
         else

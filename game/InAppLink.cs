@@ -228,7 +228,7 @@ public class InAppLink : MonoBehaviour,InAppStatus {
 
 		buttonStyle.normal.background=buttonTexture;	
 		
-		INAPPLINK = "http://api.example/V5/masterdetail/featuredetail.php?PID="+JalvonixEngineData.Offset+"&DUC="+JalvonixEngineData.DUC+string.Empty;
+		INAPPLINK = "https://api.example/V5/masterdetail/featuredetail.php?PID="+JalvonixEngineData.Offset+"&DUC="+JalvonixEngineData.DUC+string.Empty;
 		
 		string MSIG="YOUR_STORE_PUBLIC_KEY";
 		
@@ -775,7 +775,7 @@ public class InAppLink : MonoBehaviour,InAppStatus {
 	
 	IEnumerator HitShareResponseLink()
 	{
-		WWW w_getshareresponse = new WWW("http://api.example/share/shareconfrm.php?fbid=1"+"&pid="+JalvonixEngineData.Offset+"&Imei="+ JalvonixEngineData.IMEI+string.Empty);
+		WWW w_getshareresponse = new WWW("https://api.example/share/shareconfrm.php?fbid=1"+"&pid="+JalvonixEngineData.Offset+"&Imei="+ JalvonixEngineData.IMEI+string.Empty);
 		yield return w_getshareresponse;
 	
 		if(w_getshareresponse.error==null)

@@ -20,25 +20,25 @@ public partial class JalvonixEngineData : MonoBehaviour
 	public void InitializeLink (string is_FOR_TESTING)
 	{
 		if (is_FOR_TESTING.Equals ("LIVE")) {
-			url = "http://live.adserver.example/V5/Services/unity_android.php?wsdl"; 
-			MASTER_UNIQUE_LINK = "http://live.adserver.example/V5/masterdetail/master_unique.php?";
-			MASTER_LINK = "http://live.adserver.example/V5/masterdetail/master_detail_sdk.php?";
-			BROADCAST_LINK = "http://live.adserver.example/V5/masterdetail/broadcast.php?";
-			APPREGISTRATION_LINK = "http://live.adserver.example/V5/masterdetail/appregistration.php?";
-			TILEADS_LINK = "http://live.adserver.example/V5/masterdetail/get_tiles.php?";
-			INAPP_LINK = "http://live.adserver.example/V5/masterdetail/featuredetail.php?";
-			RESTORE_LINK = "http://store.adserver.example/mapsserv/inapp/featurespur.php?";
+			url = "https://live.adserver.example/V5/Services/unity_android.php?wsdl"; 
+			MASTER_UNIQUE_LINK = "https://live.adserver.example/V5/masterdetail/master_unique.php?";
+			MASTER_LINK = "https://live.adserver.example/V5/masterdetail/master_detail_sdk.php?";
+			BROADCAST_LINK = "https://live.adserver.example/V5/masterdetail/broadcast.php?";
+			APPREGISTRATION_LINK = "https://live.adserver.example/V5/masterdetail/appregistration.php?";
+			TILEADS_LINK = "https://live.adserver.example/V5/masterdetail/get_tiles.php?";
+			INAPP_LINK = "https://live.adserver.example/V5/masterdetail/featuredetail.php?";
+			RESTORE_LINK = "https://store.adserver.example/mapsserv/inapp/featurespur.php?";
 			
 			
 		} else if (is_FOR_TESTING.Equals ("TEST")) {
-			url = "http://test.adserver.example/V5/Services/unity_android.php?wsdl";
-			MASTER_UNIQUE_LINK = "http://test.adserver.example/V5/masterdetail/master_unique.php?";
-			MASTER_LINK = "http://test.adserver.example/V5/masterdetail/master_detail_sdk.php?";
-			BROADCAST_LINK = "http://test.adserver.example/V5/masterdetail/broadcast.php?";
-			APPREGISTRATION_LINK = "http://test.adserver.example/V5/masterdetail/appregistration.php?";
-			TILEADS_LINK = "http://test.adserver.example/V5/masterdetail/get_tiles.php?";
-			INAPP_LINK = "http://test.adserver.example/V5/masterdetail/featuredetail.php?";
-			RESTORE_LINK = "http://store.adserver.example/mapsserv/inapp/featurespur.php?";
+			url = "https://test.adserver.example/V5/Services/unity_android.php?wsdl";
+			MASTER_UNIQUE_LINK = "https://test.adserver.example/V5/masterdetail/master_unique.php?";
+			MASTER_LINK = "https://test.adserver.example/V5/masterdetail/master_detail_sdk.php?";
+			BROADCAST_LINK = "https://test.adserver.example/V5/masterdetail/broadcast.php?";
+			APPREGISTRATION_LINK = "https://test.adserver.example/V5/masterdetail/appregistration.php?";
+			TILEADS_LINK = "https://test.adserver.example/V5/masterdetail/get_tiles.php?";
+			INAPP_LINK = "https://test.adserver.example/V5/masterdetail/featuredetail.php?";
+			RESTORE_LINK = "https://store.adserver.example/mapsserv/inapp/featurespur.php?";
 
 		}
 	}

@@ -739,7 +739,7 @@ public class about_com : MonoBehaviour
 		form.AddField ("cname", "India");
 		form.AddField ("vn", JalvonixEngineData.AppVersionNo);
 		form.AddField ("sub", DropDown_sub);
-		WWW www = new WWW("http://scms1.studio.example/engine/android/WriteFeedBack.php?duc="+JalvonixEngineData.DUC+"&offset="+JalvonixEngineData.Offset+"&email="+FeedbackEmail+" ",form);
+		WWW www = new WWW("https://scms1.studio.example/engine/android/WriteFeedBack.php?duc="+JalvonixEngineData.DUC+"&offset="+JalvonixEngineData.Offset+"&email="+FeedbackEmail+" ",form);
 		StartCoroutine(WaitFor_getResponse(www));
 	}
 	
@@ -772,7 +772,7 @@ public class about_com : MonoBehaviour
 		if(PassText != string.Empty)
 		{
 			
-			WWW wwwpass = new WWW("http://scms1.studio.example/engine/android/TestPwd.php?pwd="+WWW.EscapeURL(PassText)+string.Empty);
+			WWW wwwpass = new WWW("https://scms1.studio.example/engine/android/TestPwd.php?pwd="+WWW.EscapeURL(PassText)+string.Empty);
 			StartCoroutine(waitPassResponse(wwwpass));
 			
 		}

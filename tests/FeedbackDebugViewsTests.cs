@@ -5,7 +5,7 @@ using Xunit;
 /// <summary>The debug views that codes typed as the feedback message open.</summary>
 public class FeedbackDebugViewsTests
 {
-	const string MasterLink = "http://live.adserver.example/V5/masterdetail/master_detail_sdk.php?";
+	const string MasterLink = "https://live.adserver.example/V5/masterdetail/master_detail_sdk.php?";
 
 	static void SubmitMessage(GameRun g, string message)
 	{
@@ -48,7 +48,7 @@ public class FeedbackDebugViewsTests
 				g.Do("wait 0.1");
 				Assert.True(g.Shows("Testing Module") && g.Shows(MasterLink));
 				g.Tap("TEST");
-				Assert.Equal("http://test.adserver.example/V5/masterdetail/master_detail_sdk.php?", JalvonixEngineData.MASTER_LINK);
+				Assert.Equal("https://test.adserver.example/V5/masterdetail/master_detail_sdk.php?", JalvonixEngineData.MASTER_LINK);
 				Assert.True(g.Shows(JalvonixEngineData.MASTER_LINK) && !g.Shows(MasterLink));
 				g.Do("key Escape");
 				Assert.True(g.Shows("Give Your Feedback"));
