@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Collections;
 using LitJson;
 using System;
+using System.Security;
 using System.Collections.Generic;
 using System.Text;
 using System.Linq;
@@ -287,7 +288,7 @@ public class ServerAds : MonoBehaviour
 		{							
 				UTF8Encoding encoding = new UTF8Encoding ();
 				postHeader = new Hashtable ();
-				xmlPostData = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><getAdsDetails1 xmlns=\"http://tempuri.org/\"><Pid>" + Pid + "</Pid><DUC>" + DUC + "</DUC><IMEI>" + IMEI + "</IMEI><version>" + EngindVersion + "</version><W>" + w + "</W><H>" + h + "</H><Network_Type>" + NetworkType + "</Network_Type><Network_Name>" + NetworkName + "</Network_Name></getAdsDetails1></soap:Body></soap:Envelope>";
+				xmlPostData = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><getAdsDetails1 xmlns=\"http://tempuri.org/\"><Pid>" + Pid + "</Pid><DUC>" + DUC + "</DUC><IMEI>" + IMEI + "</IMEI><version>" + EngindVersion + "</version><W>" + w + "</W><H>" + h + "</H><Network_Type>" + NetworkType + "</Network_Type><Network_Name>" + SecurityElement.Escape (NetworkName) + "</Network_Name></getAdsDetails1></soap:Body></soap:Envelope>";
 				postHeader.Add ("Content-Type", "text/xml");
 				postHeader.Add ("Content-Length", encoding.GetByteCount (xmlPostData));
 				postHeader.Add ("SOAPAction", "http://tempuri.org/IAndroid/getAdsDetails1");
@@ -299,7 +300,7 @@ public class ServerAds : MonoBehaviour
 		{
 				UTF8Encoding encoding = new UTF8Encoding ();
 				postHeader1 = new Hashtable ();
-				xmlPostData1 = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><getAds xmlns=\"http://tempuri.org/\"><Duc>" + duc + "</Duc><PId>" + PId + "</PId><W>" + w + "</W><H>" + h + "</H><AdsId>" + adsId + "</AdsId><sessionId>" + sessionId + "</sessionId><IMEI>" + IMEI + "</IMEI><User_Agent>" + user_Agent + "</User_Agent><b>" + bg_count + "</b><version>" + Appversion + "</version><AndroidId>" + android_id + "</AndroidId><ClickAdsIds>" + clickAdsid + "</ClickAdsIds><p_height>" + s_height + "</p_height><p_width>" + s_width + "</p_width><Ip_address>" + IpAdd + "</Ip_address><totalads>" + totalads + "</totalads><user_day_info>" + UseDayInfo + "</user_day_info><html_w>" + html_w + "</html_w><html_h>" + html_h + "</html_h><Network_Type>" + NetworkType + "</Network_Type><Network_Name>" + NetworkName + "</Network_Name><engver>" + engver + "</engver><advId>" + advId + "</advId></getAds></soap:Body></soap:Envelope>";
+				xmlPostData1 = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><getAds xmlns=\"http://tempuri.org/\"><Duc>" + duc + "</Duc><PId>" + PId + "</PId><W>" + w + "</W><H>" + h + "</H><AdsId>" + adsId + "</AdsId><sessionId>" + sessionId + "</sessionId><IMEI>" + IMEI + "</IMEI><User_Agent>" + SecurityElement.Escape (user_Agent) + "</User_Agent><b>" + bg_count + "</b><version>" + Appversion + "</version><AndroidId>" + android_id + "</AndroidId><ClickAdsIds>" + clickAdsid + "</ClickAdsIds><p_height>" + s_height + "</p_height><p_width>" + s_width + "</p_width><Ip_address>" + IpAdd + "</Ip_address><totalads>" + totalads + "</totalads><user_day_info>" + UseDayInfo + "</user_day_info><html_w>" + html_w + "</html_w><html_h>" + html_h + "</html_h><Network_Type>" + NetworkType + "</Network_Type><Network_Name>" + SecurityElement.Escape (NetworkName) + "</Network_Name><engver>" + engver + "</engver><advId>" + advId + "</advId></getAds></soap:Body></soap:Envelope>";
 				postHeader1.Add ("Content-Type", "text/xml");
 				postHeader1.Add ("Content-Length", encoding.GetByteCount (xmlPostData1));
 				postHeader1.Add ("SOAPAction", "http://tempuri.org/IAndroid/getAds");

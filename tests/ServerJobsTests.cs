@@ -125,6 +125,20 @@ public class ServerJobsTests
 		}
 	}
 
+	/// <summary>The ad settings' 20-minute refresh sends a carrier name with an ampersand as well-formed XML.</summary>
+	[Fact]
+	public void AdSettingsRefreshSendsANetworkNameWithAnAmpersand()
+	{
+		using (LocalServer s = new LocalServer())
+		using (GameRun g = new GameRun(("localisationvalue", 0), ("loadlevel5", 2)))
+		{
+			JalvonixEngineData.NetworkName = "AT&T";
+			g.Do("wait 1201");
+			Assert.Equal(2, Regex.Matches(s.Log.ToString(), @"unity_android\.php\?wsdl -> 200").Count);
+			Assert.Empty(Engine.Errors);
+		}
+	}
+
 	[Fact]
 	public void ShopShowsPricesAndRestoreBringsBackNothing()
 	{

@@ -4,8 +4,9 @@
 //   file): master_unique.php (a key from the settings file's content), master_detail_sdk.php (the
 //   settings file, settings.xml beside the program unless --settings / GAME_SERVER_SETTINGS name
 //   another; every feature off), appregistration.php, the SOAP ad calls of unity_android.php
-//   answered with no ad, the store's featurespur.php (restore: nothing bought; purchase report:
-//   "1"), the shop's featuredetail.php (full-game price only) and shareconfrm.php (no share).
+//   answered with no ad (a body that is not well-formed XML refused), the store's featurespur.php
+//   (restore: nothing bought; purchase report: "1"), the shop's featuredetail.php (full-game
+//   price only) and shareconfrm.php (no share).
 // - A working replacement for the feedback server: WriteFeedBack.php keeps each feedback as one
 //   JSON line in feedback.jsonl in the data folder; TestPwd.php checks the password held in the
 //   environment variable GAME_SERVER_TEST_PASSWORD.
@@ -22,6 +23,7 @@ using System.Text.Json;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web;
+using System.Xml;
 using System.Collections.Specialized;
 
 /// <summary>
@@ -139,6 +141,7 @@ public sealed class StubServer : IDisposable
 				reply = "1";
 				break;
 			case "/V5/Services/unity_android.php":
+				new XmlDocument ().LoadXml (body);  // a body that is not well-formed XML is refused (500)
 				reply = Soap (request.Headers ["SOAPAction"]);
 				type = "text/xml";
 				if (reply == null) {
